@@ -1,0 +1,9 @@
+/// <summary>
+/// Contract for a part reporting availability, current status as an untyped object, and refresh.
+/// </summary>
+internal interface IStatusSource
+{
+    bool IsAvailable();
+    object GetStatus();
+    void Refresh();
+}

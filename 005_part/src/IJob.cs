@@ -1,0 +1,7 @@
+/// <summary>
+/// A runnable unit of work; Execute returns nothing, so results stay with the implementer.
+/// </summary>
+internal interface IJob
+{
+    void Execute();
+}

@@ -1,0 +1,15 @@
+interface IRefreshable
+{
+    void Refresh();
+}
+interface IValueSource
+{
+    bool HasValue();
+
+    /// <summary>
+    /// Returns object, so callers must cast to the type they expect.
+    /// </summary>
+    object GetValue();
+
+    void Reset();
+}

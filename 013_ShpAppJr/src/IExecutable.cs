@@ -1,0 +1,4 @@
+interface IExecutable
+{
+  void Execute();
+}
