@@ -1,7 +1,7 @@
 /// <summary>
 /// Contract for a part reporting availability, current status as an untyped object, and refresh.
 /// </summary>
-internal interface IStatusSource
+internal partial interface IStatusSource
 {
     bool IsAvailable();
     object GetStatus();

@@ -2,7 +2,7 @@ interface IRefreshable
 {
     void Refresh();
 }
-interface IValueSource
+partial interface IValueSource
 {
     bool HasValue();
 

@@ -107,8 +107,7 @@ namespace _LoaderFirmware
             Location = new Point((Screen.PrimaryScreen.Bounds.Width - Width) / 2, (Screen.PrimaryScreen.Bounds.Height - Height) / 2);
 
 
-            // CodeBase is a URI, so the path built here keeps its URI prefix.
-            DirSoftware = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            DirSoftware = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
             DirFicheros = DirSoftware + @"\LoaderFirmware";
 
@@ -288,14 +287,14 @@ namespace _LoaderFirmware
             {
                 nLineask = 1;
 
-                // Each line starting with ":00000001FF" adds one to the count, and the count
-                // starts at 1; the total becomes the progress bar maximum.
+                // Each ':' line adds one to the count, as the load advances the bar once per ':'
+                // line, and the count starts at 1; the total becomes the progress bar maximum.
                 while (sr.Peek() != -1)
                 {
                     lineaux = sr.ReadLine();
-                    if (lineaux.StartsWith(":00000001FF"))
+                    if (lineaux.StartsWith(":"))
                         nLineask = 1 + nLineask;
-                    else if (lineaux.StartsWith(":02"))
+                    if (lineaux.StartsWith(":02"))
                     {
                         String aux = Regex.Match(lineaux, "[0-9A-Za-z]{8}").Value;
                         // int.Parse reads the text as decimal, so a record containing hex letters
@@ -911,8 +910,7 @@ namespace _LoaderFirmware
 
                                 if (portRs232 && !rs232Ok || portCan && !endInitCom)
                                     break;
-                                // The bar advances once per ':' line, while Maximum counted only
-                                // ":00000001FF" lines plus 1, so the two counts differ.
+                                // The bar advances once per ':' line, as counted into Maximum.
                                 progressBarfirmware.Value += 1;
                             }
 

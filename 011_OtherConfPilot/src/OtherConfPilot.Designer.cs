@@ -113,7 +113,7 @@ namespace _OtherConfPilot
             this.headDistancePointMaxButton.Text = "HeadDistanceToPointMax: " + _BackInfoPilot.BackInfoPilot.UmbralHeadDistanceToPointMax.ToString() + "cm";
             this.headGradesRectButton.Text = "HeadGradesToRect: " + _BackInfoPilot.BackInfoPilot.UmbralHeadGradesToRect.ToString();
             this.minTwoPointDistanceButton.Text = "2PointInterPointIs: " + _BackInfoPilot.BackInfoPilot.DistanceMinimumTwoPoint.ToString() + "cm";
-            this.maxTwoPointDistanceButton.Text = "2PointViewLengtIs: " + _BackInfoPilot.BackInfoPilot.DistanceMaximumTwoPoint.ToString() + "cm";
+            this.buttonDistanceMaximumTwoPoint.Text = "2PointViewLengtIs: " + _BackInfoPilot.BackInfoPilot.DistanceMaximumTwoPoint.ToString() + "cm";
             this.rectToPointDistanceButton.Text = "MinDistanceToPoints: " + _BackInfoPilot.BackInfoPilot.DesDistanceRectToPoint.ToString() + "cm";
             if (_BackInfoPilot.BackInfoPilot.GuieCorrectionA)
             {
@@ -173,8 +173,8 @@ namespace _OtherConfPilot
             this.barAlphaButton.Text = "BarraAlfa: " + _BackInfoPilot.BackInfoPilot.MachineAlfaBar.ToString("0.0#");
             this.triangleAlphaButton.Text = "TriánguloAlfa: " + _BackInfoPilot.BackInfoPilot.MachineAlfaTriangle.ToString("0.0#");
             this.barColorButton.Text = "PosicBarraColor: " + _BackInfoPilot.BackInfoPilot.MachineColorBar;
-            this.barColorBButton.Text = "PosicBarraColor: " + _BackInfoPilot.BackInfoPilot.MachineColorBarB;
-            this.barColorBButton.Tag=_BackInfoPilot.BackInfoPilot.MachineColorBarB;
+            this.buttonMachineColorBarB.Text = "PosicBarraColor: " + _BackInfoPilot.BackInfoPilot.MachineColorBarB;
+            this.buttonMachineColorBarB.Tag=_BackInfoPilot.BackInfoPilot.MachineColorBarB;
             this.tractorColorButton.Text = "TractorColor: " + _BackInfoPilot.BackInfoPilot.MachineColorTractor;
             this.triangleColorButton.Text = "TriánguloColor: " + _BackInfoPilot.BackInfoPilot.MachineColorTriangle;
             this.softTurnFactorButton.Text = "FactorSuavizadoGiro: " + _BackInfoPilot.BackInfoPilot.SoftTurnFactor;
@@ -396,6 +396,7 @@ namespace _OtherConfPilot
             this.nmea2KFastTimerButton.Text = "Intervalo2000RAPIDO: " + _BackInfoPilot.BackInfoPilot.Timer.SendMsnNmea2KFastMs;
             this.nmea2KFastTimerButton.Tag= _BackInfoPilot.BackInfoPilot.Timer.SendMsnNmea2KFastMs;
             this.SendMsnIntervalButton.Text = "Intervalo2000GPD: " + _BackInfoPilot.BackInfoPilot.Timer.SendMsnNmea2KGpdMs;
+            this.SendMsnIntervalButton.Tag= _BackInfoPilot.BackInfoPilot.Timer.SendMsnNmea2KGpdMs;
             this.syncDelayButton.Text = "NoAccionarEtapaSincronía: " + _BackInfoPilot.BackInfoPilot.DelayStartToSyncGeneral;
             this.msnTimeoutButton.Text = "CuandoNoLlegaGPSTIMPO: " + _BackInfoPilot.BackInfoPilot.Timer.MsnWithoutOkTimeCountMsMax;
             this.simUpdateTimerButton.Text = "TimerProcesosGeneral: " + _BackInfoPilot.BackInfoPilot.Timer.SimUpdate;

@@ -7,12 +7,39 @@ using _TeclaFPSimple;
 using _CargarNum;
 using _UbloxConfGnss;
 using _BackInfoPilot;
-using _Geometry;
 
 namespace _OtherConfPilot
 {
 	public partial class OtherConfPilot : Form
 	{
+
+		/// <summary>
+		/// The registry key, under HKEY_USERS, that OkButtonClick saves the settings to.
+		/// </summary>
+		private string registryPath;
+
+		/// <summary>
+		/// Opens on the values that BackInfoPilot holds; the caller has loaded or set them.
+		/// </summary>
+		public OtherConfPilot(string registryPath)
+		{
+				InitializeComponent();
+				messages = new Mensaje();
+				this.registryPath = registryPath;
+
+				RefreshLineGuideLabels();
+				RefreshGuideLabels();
+				RefreshTimerLabels();
+				RefreshSectionOptions();
+				RefreshRenderingLabels();
+				RefreshJobOptions();
+				RefreshViewLabels();
+				RefreshThreadLabels();
+				RefreshCurveMatLabels();
+				RefreshCurveLabels();
+				RefreshAddPointModeLabel();
+				RefreshPanelLabels();
+		}
 
 		/// <summary>
 		/// Each edit is written to BackInfoPilot as soon as it is accepted. This handler stores the
@@ -40,7 +67,7 @@ namespace _OtherConfPilot
 					RefreshTimerLabels();
 					RefreshSectionOptions();
 					RefreshRenderingLabels();
-					RefreshTimerLabels();
+					RefreshJobOptions();
 					RefreshViewLabels();
 					RefreshThreadLabels();
 					RefreshCurveMatLabels();

@@ -235,7 +235,7 @@ namespace _OtherConfPilot
             this.keyboardKey.Name = ResourceTable.x(419894739);
             this.keyboardKey.Size = new System.Drawing.Size(70, 70);
             this.keyboardKey.TabIndex = 6;
-            this.keyboardKey.Click += new System.EventHandler(this.OnKeyboardClick);
+            this.keyboardKey.Click += new System.EventHandler(this.OkButtonClick);
             // 
             // headLineWidthButton
             // 
@@ -245,7 +245,7 @@ namespace _OtherConfPilot
             this.headLineWidthButton.Size = new System.Drawing.Size(195, 38);
             this.headLineWidthButton.TabIndex = 7;
             this.headLineWidthButton.Text = ResourceTable.x(419894557);
-            this.headLineWidthButton.Click += new System.EventHandler(this.OnHeadLineWidthClick);
+            this.headLineWidthButton.Click += new System.EventHandler(this.HeadLineWidthClick);
             // 
             // headLineColorButton
             // 
@@ -255,7 +255,7 @@ namespace _OtherConfPilot
             this.headLineColorButton.Size = new System.Drawing.Size(195, 38);
             this.headLineColorButton.TabIndex = 9;
             this.headLineColorButton.Text = ResourceTable.x(419894571);
-            this.headLineColorButton.Click += new System.EventHandler(this.OnHeadLineColorClick);
+            this.headLineColorButton.Click += new System.EventHandler(this.HeadLineColorClick);
             // 
             // headZoomInfoButton
             // 
@@ -265,7 +265,7 @@ namespace _OtherConfPilot
             this.headZoomInfoButton.Size = new System.Drawing.Size(195, 38);
             this.headZoomInfoButton.TabIndex = 13;
             this.headZoomInfoButton.Text = ResourceTable.x(419894629);
-            this.headZoomInfoButton.Click += new System.EventHandler(this.OnHeadZoomInfoClick);
+            this.headZoomInfoButton.Click += new System.EventHandler(this.HeadZoomInfoClick);
             // 
             // curveZoomInfoButton
             // 
@@ -275,7 +275,7 @@ namespace _OtherConfPilot
             this.curveZoomInfoButton.Size = new System.Drawing.Size(195, 38);
             this.curveZoomInfoButton.TabIndex = 18;
             this.curveZoomInfoButton.Text = ResourceTable.x(419894629);
-            this.curveZoomInfoButton.Click += new System.EventHandler(this.OnCurveZoomInfoClick);
+            this.curveZoomInfoButton.Click += new System.EventHandler(this.CurveZoomInfoClick);
             // 
             // curveLineColorButton
             // 
@@ -285,7 +285,7 @@ namespace _OtherConfPilot
             this.curveLineColorButton.Size = new System.Drawing.Size(195, 38);
             this.curveLineColorButton.TabIndex = 17;
             this.curveLineColorButton.Text = ResourceTable.x(419894571);
-            this.curveLineColorButton.Click += new System.EventHandler(this.OnCurveLineColorClick);
+            this.curveLineColorButton.Click += new System.EventHandler(this.CurveLineColorClick);
             // 
             // curveLineWidthButton
             // 
@@ -295,7 +295,7 @@ namespace _OtherConfPilot
             this.curveLineWidthButton.Size = new System.Drawing.Size(195, 38);
             this.curveLineWidthButton.TabIndex = 16;
             this.curveLineWidthButton.Text = ResourceTable.x(419894557);
-            this.curveLineWidthButton.Click += new System.EventHandler(this.OnCurveLineWidthClick);
+            this.curveLineWidthButton.Click += new System.EventHandler(this.CurveLineWidthClick);
             // 
             // lineGuideZoomInfoButton
             // 
@@ -305,7 +305,7 @@ namespace _OtherConfPilot
             this.lineGuideZoomInfoButton.Size = new System.Drawing.Size(195, 38);
             this.lineGuideZoomInfoButton.TabIndex = 23;
             this.lineGuideZoomInfoButton.Text = ResourceTable.x(419894629);
-            this.lineGuideZoomInfoButton.Click += new System.EventHandler(this.OnLineGuideZoomInfoClick);
+            this.lineGuideZoomInfoButton.Click += new System.EventHandler(this.LineGuideZoomInfoClick);
             // 
             // lineGuideColorButton
             // 
@@ -315,7 +315,7 @@ namespace _OtherConfPilot
             this.lineGuideColorButton.Size = new System.Drawing.Size(195, 38);
             this.lineGuideColorButton.TabIndex = 22;
             this.lineGuideColorButton.Text = ResourceTable.x(419894571);
-            this.lineGuideColorButton.Click += new System.EventHandler(this.OnLineGuideColorClick);
+            this.lineGuideColorButton.Click += new System.EventHandler(this.LineGuideColorClick);
             // 
             // lineGuideWidthButton
             // 
@@ -325,7 +325,7 @@ namespace _OtherConfPilot
             this.lineGuideWidthButton.Size = new System.Drawing.Size(195, 38);
             this.lineGuideWidthButton.TabIndex = 21;
             this.lineGuideWidthButton.Text = ResourceTable.x(419894557);
-            this.lineGuideWidthButton.Click += new System.EventHandler(this.OnLineGuideWidthClick);
+            this.lineGuideWidthButton.Click += new System.EventHandler(this.LineGuideWidthClick);
             // 
             // exitButton
             // 
@@ -335,7 +335,7 @@ namespace _OtherConfPilot
             this.exitButton.Size = new System.Drawing.Size(195, 30);
             this.exitButton.TabIndex = 25;
             this.exitButton.Text = ResourceTable.x(419894354);
-            this.exitButton.Click += new System.EventHandler(this.OnExitClick);
+            this.exitButton.Click += new System.EventHandler(this.OkButtonClick);
             // 
             // curveDistanceRectButton
             // 
@@ -345,7 +345,7 @@ namespace _OtherConfPilot
             this.curveDistanceRectButton.Size = new System.Drawing.Size(378, 38);
             this.curveDistanceRectButton.TabIndex = 29;
             this.curveDistanceRectButton.Text = ResourceTable.x(419895187);
-            this.curveDistanceRectButton.Click += new System.EventHandler(this.OnCurveDistanceRectClick);
+            this.curveDistanceRectButton.Click += new System.EventHandler(this.CurveDistanceRectClick);
             // 
             // parallelZoomInfoButton
             // 
@@ -355,7 +355,7 @@ namespace _OtherConfPilot
             this.parallelZoomInfoButton.Size = new System.Drawing.Size(195, 38);
             this.parallelZoomInfoButton.TabIndex = 36;
             this.parallelZoomInfoButton.Text = ResourceTable.x(419894629);
-            this.parallelZoomInfoButton.Click += new System.EventHandler(this.OnParallelZoomInfoClick);
+            this.parallelZoomInfoButton.Click += new System.EventHandler(this.ParallelZoomInfoClick);
             // 
             // parallelLineColorButton
             // 
@@ -365,7 +365,7 @@ namespace _OtherConfPilot
             this.parallelLineColorButton.Size = new System.Drawing.Size(195, 38);
             this.parallelLineColorButton.TabIndex = 35;
             this.parallelLineColorButton.Text = ResourceTable.x(419894571);
-            this.parallelLineColorButton.Click += new System.EventHandler(this.OnParallelLineColorClick);
+            this.parallelLineColorButton.Click += new System.EventHandler(this.ParallelLineColorClick);
             // 
             // parallelLineWidthButton
             // 
@@ -375,7 +375,7 @@ namespace _OtherConfPilot
             this.parallelLineWidthButton.Size = new System.Drawing.Size(195, 38);
             this.parallelLineWidthButton.TabIndex = 34;
             this.parallelLineWidthButton.Text = ResourceTable.x(419894557);
-            this.parallelLineWidthButton.Click += new System.EventHandler(this.OnParallelLineWidthClick);
+            this.parallelLineWidthButton.Click += new System.EventHandler(this.ParallelLineWidthClick);
             // 
             // curveDistancePointMinButton
             // 
@@ -385,7 +385,7 @@ namespace _OtherConfPilot
             this.curveDistancePointMinButton.Size = new System.Drawing.Size(378, 38);
             this.curveDistancePointMinButton.TabIndex = 40;
             this.curveDistancePointMinButton.Text = ResourceTable.x(419895099);
-            this.curveDistancePointMinButton.Click += new System.EventHandler(this.OnCurveDistancePointMinClick);
+            this.curveDistancePointMinButton.Click += new System.EventHandler(this.CurveDistancePointMinClick);
             // 
             // curveGradesRectButton
             // 
@@ -395,7 +395,7 @@ namespace _OtherConfPilot
             this.curveGradesRectButton.Size = new System.Drawing.Size(378, 38);
             this.curveGradesRectButton.TabIndex = 41;
             this.curveGradesRectButton.Text = ResourceTable.x(419895137);
-            this.curveGradesRectButton.Click += new System.EventHandler(this.OnCurveGradesRectClick);
+            this.curveGradesRectButton.Click += new System.EventHandler(this.CurveGradesRectClick);
             // 
             // correctionAButton
             // 
@@ -405,7 +405,7 @@ namespace _OtherConfPilot
             this.correctionAButton.Size = new System.Drawing.Size(195, 38);
             this.correctionAButton.TabIndex = 46;
             this.correctionAButton.Text = ResourceTable.x(419894944);
-            this.correctionAButton.Click += new System.EventHandler(this.OnCorrectionAClick);
+            this.correctionAButton.Click += new System.EventHandler(this.CorrectionAClick);
             // 
             // correctionBButton
             // 
@@ -415,7 +415,7 @@ namespace _OtherConfPilot
             this.correctionBButton.Size = new System.Drawing.Size(195, 38);
             this.correctionBButton.TabIndex = 47;
             this.correctionBButton.Text = ResourceTable.x(419895029);
-            this.correctionBButton.Click += new System.EventHandler(this.OnCorrectionBClick);
+            this.correctionBButton.Click += new System.EventHandler(this.CorrectionBClick);
             // 
             // mainTabs
             // 
@@ -461,7 +461,7 @@ namespace _OtherConfPilot
             this.headDistancePointMaxButton.Size = new System.Drawing.Size(378, 38);
             this.headDistancePointMaxButton.TabIndex = 52;
             this.headDistancePointMaxButton.Text = ResourceTable.x(419894860);
-            this.headDistancePointMaxButton.Click += new System.EventHandler(this.OnHeadDistancePointMaxClick);
+            this.headDistancePointMaxButton.Click += new System.EventHandler(this.HeadDistancePointMaxClick);
             // 
             // headDistancePointMinButton
             // 
@@ -471,7 +471,7 @@ namespace _OtherConfPilot
             this.headDistancePointMinButton.Size = new System.Drawing.Size(378, 38);
             this.headDistancePointMinButton.TabIndex = 50;
             this.headDistancePointMinButton.Text = ResourceTable.x(419895099);
-            this.headDistancePointMinButton.Click += new System.EventHandler(this.OnHeadDistancePointMinClick);
+            this.headDistancePointMinButton.Click += new System.EventHandler(this.HeadDistancePointMinClick);
             // 
             // headGradesRectButton
             // 
@@ -481,7 +481,7 @@ namespace _OtherConfPilot
             this.headGradesRectButton.Size = new System.Drawing.Size(378, 38);
             this.headGradesRectButton.TabIndex = 51;
             this.headGradesRectButton.Text = ResourceTable.x(419895137);
-            this.headGradesRectButton.Click += new System.EventHandler(this.OnHeadGradesRectClick);
+            this.headGradesRectButton.Click += new System.EventHandler(this.HeadGradesRectClick);
             // 
             // headDistanceRectButton
             // 
@@ -491,7 +491,7 @@ namespace _OtherConfPilot
             this.headDistanceRectButton.Size = new System.Drawing.Size(378, 38);
             this.headDistanceRectButton.TabIndex = 49;
             this.headDistanceRectButton.Text = ResourceTable.x(419895187);
-            this.headDistanceRectButton.Click += new System.EventHandler(this.OnHeadDistanceRectClick);
+            this.headDistanceRectButton.Click += new System.EventHandler(this.HeadDistanceRectClick);
             // 
             // lineGuideTabPage
             // 
@@ -546,7 +546,7 @@ namespace _OtherConfPilot
             this.controlDoubleCButton.Size = new System.Drawing.Size(213, 38);
             this.controlDoubleCButton.TabIndex = 54;
             this.controlDoubleCButton.Text = ResourceTable.x(419893608);
-            this.controlDoubleCButton.Click += new System.EventHandler(this.OnControlDoubleCClick);
+            this.controlDoubleCButton.Click += new System.EventHandler(this.ControlDoubleCClick);
             // 
             // controlDoubleBButton
             // 
@@ -556,7 +556,7 @@ namespace _OtherConfPilot
             this.controlDoubleBButton.Size = new System.Drawing.Size(213, 38);
             this.controlDoubleBButton.TabIndex = 53;
             this.controlDoubleBButton.Text = ResourceTable.x(419893410);
-            this.controlDoubleBButton.Click += new System.EventHandler(this.OnControlDoubleBClick);
+            this.controlDoubleBButton.Click += new System.EventHandler(this.ControlDoubleBClick);
             // 
             // controlDoubleAButton
             // 
@@ -566,7 +566,7 @@ namespace _OtherConfPilot
             this.controlDoubleAButton.Size = new System.Drawing.Size(213, 38);
             this.controlDoubleAButton.TabIndex = 52;
             this.controlDoubleAButton.Text = ResourceTable.x(419893500);
-            this.controlDoubleAButton.Click += new System.EventHandler(this.OnControlDoubleAClick);
+            this.controlDoubleAButton.Click += new System.EventHandler(this.ControlDoubleAClick);
             // 
             // modeCButton
             // 
@@ -576,7 +576,7 @@ namespace _OtherConfPilot
             this.modeCButton.Size = new System.Drawing.Size(195, 38);
             this.modeCButton.TabIndex = 51;
             this.modeCButton.Text = ResourceTable.x(419893259);
-            this.modeCButton.Click += new System.EventHandler(this.OnModeCClick);
+            this.modeCButton.Click += new System.EventHandler(this.ModeCClick);
             // 
             // modeBButton
             // 
@@ -586,7 +586,7 @@ namespace _OtherConfPilot
             this.modeBButton.Size = new System.Drawing.Size(195, 38);
             this.modeBButton.TabIndex = 50;
             this.modeBButton.Text = ResourceTable.x(419893331);
-            this.modeBButton.Click += new System.EventHandler(this.OnModeBClick);
+            this.modeBButton.Click += new System.EventHandler(this.ModeBClick);
             // 
             // modeAButton
             // 
@@ -596,7 +596,7 @@ namespace _OtherConfPilot
             this.modeAButton.Size = new System.Drawing.Size(195, 38);
             this.modeAButton.TabIndex = 49;
             this.modeAButton.Text = ResourceTable.x(419893371);
-            this.modeAButton.Click += new System.EventHandler(this.OnModeAClick);
+            this.modeAButton.Click += new System.EventHandler(this.ModeAClick);
             // 
             // curveDistancePointMaxButton
             // 
@@ -606,7 +606,7 @@ namespace _OtherConfPilot
             this.curveDistancePointMaxButton.Size = new System.Drawing.Size(378, 38);
             this.curveDistancePointMaxButton.TabIndex = 48;
             this.curveDistancePointMaxButton.Text = ResourceTable.x(419894860);
-            this.curveDistancePointMaxButton.Click += new System.EventHandler(this.OnCurveDistancePointMaxClick);
+            this.curveDistancePointMaxButton.Click += new System.EventHandler(this.CurveDistancePointMaxClick);
             // 
             // parallelTabPage
             // 
@@ -640,7 +640,7 @@ namespace _OtherConfPilot
             this.positionTabPage.Name = ResourceTable.x(419894225);
             this.positionTabPage.Size = new System.Drawing.Size(784, 348);
             this.positionTabPage.Text = ResourceTable.x(419894210);
-            this.positionTabPage.Click += new System.EventHandler(this.OnPositionTabClick);
+            this.positionTabPage.Click += new System.EventHandler(this.OnSpareClick);
             // 
             // DiscriminationButton
             // 
@@ -690,7 +690,7 @@ namespace _OtherConfPilot
             this.angularDeviationButton.Size = new System.Drawing.Size(378, 38);
             this.angularDeviationButton.TabIndex = 53;
             this.angularDeviationButton.Text = ResourceTable.x(419893783);
-            this.angularDeviationButton.Click += new System.EventHandler(this.OnAngularDeviationClick);
+            this.angularDeviationButton.Click += new System.EventHandler(this.AngularDeviationClick);
             // 
             // alphaPositionYButton
             // 
@@ -700,7 +700,7 @@ namespace _OtherConfPilot
             this.alphaPositionYButton.Size = new System.Drawing.Size(378, 38);
             this.alphaPositionYButton.TabIndex = 51;
             this.alphaPositionYButton.Text = ResourceTable.x(419893854);
-            this.alphaPositionYButton.Click += new System.EventHandler(this.OnAlphaPositionYClick);
+            this.alphaPositionYButton.Click += new System.EventHandler(this.AlphaPositionYClick);
             // 
             // screenAlphaVButton
             // 
@@ -710,7 +710,7 @@ namespace _OtherConfPilot
             this.screenAlphaVButton.Size = new System.Drawing.Size(378, 38);
             this.screenAlphaVButton.TabIndex = 50;
             this.screenAlphaVButton.Text = ResourceTable.x(419896709);
-            this.screenAlphaVButton.Click += new System.EventHandler(this.OnScreenAlphaVClick);
+            this.screenAlphaVButton.Click += new System.EventHandler(this.ScreenAlphaVClick);
             // 
             // rectToPointDistanceButton
             // 
@@ -730,7 +730,7 @@ namespace _OtherConfPilot
             this.screenAlphaHButton.Size = new System.Drawing.Size(378, 38);
             this.screenAlphaHButton.TabIndex = 48;
             this.screenAlphaHButton.Text = ResourceTable.x(419896633);
-            this.screenAlphaHButton.Click += new System.EventHandler(this.OnScreenAlphaHClick);
+            this.screenAlphaHButton.Click += new System.EventHandler(this.ScreenAlphaHClick);
             // 
             // mapShapeAlphaButton
             // 
@@ -740,7 +740,7 @@ namespace _OtherConfPilot
             this.mapShapeAlphaButton.Size = new System.Drawing.Size(378, 38);
             this.mapShapeAlphaButton.TabIndex = 46;
             this.mapShapeAlphaButton.Text = ResourceTable.x(419896700);
-            this.mapShapeAlphaButton.Click += new System.EventHandler(this.OnMapShapeAlphaClick);
+            this.mapShapeAlphaButton.Click += new System.EventHandler(this.MapShapeAlphaClick);
             // 
             // discriminationFactorButton
             // 
@@ -750,7 +750,7 @@ namespace _OtherConfPilot
             this.discriminationFactorButton.Size = new System.Drawing.Size(378, 38);
             this.discriminationFactorButton.TabIndex = 45;
             this.discriminationFactorButton.Text = ResourceTable.x(419896505);
-            this.discriminationFactorButton.Click += new System.EventHandler(this.OnDiscriminationFactorClick);
+            this.discriminationFactorButton.Click += new System.EventHandler(this.DiscriminationFactorClick);
             // 
             // minTwoPointDistanceButton
             // 
@@ -760,7 +760,7 @@ namespace _OtherConfPilot
             this.minTwoPointDistanceButton.Size = new System.Drawing.Size(378, 38);
             this.minTwoPointDistanceButton.TabIndex = 44;
             this.minTwoPointDistanceButton.Text = ResourceTable.x(419896554);
-            this.minTwoPointDistanceButton.Click += new System.EventHandler(this.OnMinTwoPointDistanceClick);
+            this.minTwoPointDistanceButton.Click += new System.EventHandler(this.MinTwoPointDistanceClick);
             // 
             // machinePositionFactorButton
             // 
@@ -770,7 +770,7 @@ namespace _OtherConfPilot
             this.machinePositionFactorButton.Size = new System.Drawing.Size(378, 38);
             this.machinePositionFactorButton.TabIndex = 43;
             this.machinePositionFactorButton.Text = ResourceTable.x(419896415);
-            this.machinePositionFactorButton.Click += new System.EventHandler(this.OnMachinePositionFactorClick);
+            this.machinePositionFactorButton.Click += new System.EventHandler(this.MachinePositionFactorClick);
             // 
             // rotationCenterYButton
             // 
@@ -780,7 +780,7 @@ namespace _OtherConfPilot
             this.rotationCenterYButton.Size = new System.Drawing.Size(378, 38);
             this.rotationCenterYButton.TabIndex = 42;
             this.rotationCenterYButton.Text = ResourceTable.x(419897230);
-            this.rotationCenterYButton.Click += new System.EventHandler(this.OnRotationCenterYClick);
+            this.rotationCenterYButton.Click += new System.EventHandler(this.RotationCenterYClick);
             // 
             // outReferenceDistanceButton
             // 
@@ -790,7 +790,7 @@ namespace _OtherConfPilot
             this.outReferenceDistanceButton.Size = new System.Drawing.Size(378, 38);
             this.outReferenceDistanceButton.TabIndex = 41;
             this.outReferenceDistanceButton.Text = ResourceTable.x(419897334);
-            this.outReferenceDistanceButton.Click += new System.EventHandler(this.OnOutReferenceDistanceClick);
+            this.outReferenceDistanceButton.Click += new System.EventHandler(this.OutReferenceDistanceClick);
             // 
             // otherTabPage
             // 
@@ -1965,7 +1965,7 @@ namespace _OtherConfPilot
             this.tractorColorButton.Size = new System.Drawing.Size(195, 25);
             this.tractorColorButton.TabIndex = 10;
             this.tractorColorButton.Text = ResourceTable.x(419894571);
-            this.tractorColorButton.Click += new System.EventHandler(this.OnMachineColorTractorClick);
+            this.tractorColorButton.Click += new System.EventHandler(this.TractorColorClick);
             // 
             // trianglePanel
             // 
@@ -2169,7 +2169,7 @@ namespace _OtherConfPilot
             this.bottomLeftButton.Size = new System.Drawing.Size(195, 30);
             this.bottomLeftButton.TabIndex = 49;
             this.bottomLeftButton.Text = ResourceTable.x(419901838);
-            this.bottomLeftButton.Click += new System.EventHandler(this.OnBottomLeftClick);
+            this.bottomLeftButton.Click += new System.EventHandler(this.ReservedClickA);
             // 
             // topLeftButton
             // 
@@ -2179,7 +2179,7 @@ namespace _OtherConfPilot
             this.topLeftButton.Size = new System.Drawing.Size(195, 30);
             this.topLeftButton.TabIndex = 50;
             this.topLeftButton.Text = ResourceTable.x(419901865);
-            this.topLeftButton.Click += new System.EventHandler(this.OnTopLeftClick);
+            this.topLeftButton.Click += new System.EventHandler(this.FactoryDefaultsClick);
             // 
             // CurvesGuideButton
             // 
@@ -2236,5 +2236,185 @@ namespace _OtherConfPilot
             this.viewTabPage.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+
+        private _TeclaFPSimple.TeclaFPSimple keyboardKey;
+        private System.Windows.Forms.Button headLineWidthButton;
+        private System.Windows.Forms.Button headLineColorButton;
+        private System.Windows.Forms.Button headZoomInfoButton;
+        private System.Windows.Forms.Button curveZoomInfoButton;
+        private System.Windows.Forms.Button curveLineColorButton;
+        private System.Windows.Forms.Button curveLineWidthButton;
+        private System.Windows.Forms.Button lineGuideZoomInfoButton;
+        private System.Windows.Forms.Button lineGuideColorButton;
+        private System.Windows.Forms.Button lineGuideWidthButton;
+        private System.Windows.Forms.Button exitButton;
+        private System.Windows.Forms.Button curveDistanceRectButton;
+        private System.Windows.Forms.Button parallelZoomInfoButton;
+        private System.Windows.Forms.Button parallelLineColorButton;
+        private System.Windows.Forms.Button parallelLineWidthButton;
+        private System.Windows.Forms.Button curveDistancePointMinButton;
+        private System.Windows.Forms.Button curveGradesRectButton;
+        private System.Windows.Forms.Button correctionAButton;
+        private System.Windows.Forms.Button correctionBButton;
+        private System.Windows.Forms.TabControl mainTabs;
+        private System.Windows.Forms.TabPage headTabPage;
+        private System.Windows.Forms.Button headDistancePointMaxButton;
+        private System.Windows.Forms.Button headDistancePointMinButton;
+        private System.Windows.Forms.Button headGradesRectButton;
+        private System.Windows.Forms.Button headDistanceRectButton;
+        private System.Windows.Forms.TabPage lineGuideTabPage;
+        private System.Windows.Forms.Button extendLineButton;
+        private System.Windows.Forms.TabPage curveTabPage;
+        private System.Windows.Forms.Button controlDoubleCButton;
+        private System.Windows.Forms.Button controlDoubleBButton;
+        private System.Windows.Forms.Button controlDoubleAButton;
+        private System.Windows.Forms.Button modeCButton;
+        private System.Windows.Forms.Button modeBButton;
+        private System.Windows.Forms.Button modeAButton;
+        private System.Windows.Forms.Button curveDistancePointMaxButton;
+        private System.Windows.Forms.TabPage parallelTabPage;
+        private System.Windows.Forms.TabPage positionTabPage;
+        private System.Windows.Forms.Button buttonDistanceMaximumTwoPoint;
+        private System.Windows.Forms.Button softTurnCountButton;
+        private System.Windows.Forms.Button softTurnFactorButton;
+        private System.Windows.Forms.Button angularDeviationButton;
+        private System.Windows.Forms.Button alphaPositionYButton;
+        private System.Windows.Forms.Button screenAlphaVButton;
+        private System.Windows.Forms.Button rectToPointDistanceButton;
+        private System.Windows.Forms.Button screenAlphaHButton;
+        private System.Windows.Forms.Button mapShapeAlphaButton;
+        private System.Windows.Forms.Button discriminationFactorButton;
+        private System.Windows.Forms.Button minTwoPointDistanceButton;
+        private System.Windows.Forms.Button machinePositionFactorButton;
+        private System.Windows.Forms.Button rotationCenterYButton;
+        private System.Windows.Forms.Button outReferenceDistanceButton;
+        private System.Windows.Forms.TabPage otherTabPage;
+        private System.Windows.Forms.TabControl otherTabs;
+        private System.Windows.Forms.TabPage generalSubTabPage;
+        private System.Windows.Forms.Button toolMonitorPortButton;
+        private System.Windows.Forms.Button ubloxConfButton;
+        private System.Windows.Forms.Button sectionsUseButton;
+        private System.Windows.Forms.Button toolMonitorRunButton;
+        private System.Windows.Forms.Button sectionsPaintButton;
+        private System.Windows.Forms.Button ubloxConfGnssButton;
+        private System.Windows.Forms.Button sectionsOverPercentMinButton;
+        private System.Windows.Forms.Button gpsTimeAdjustButton;
+        private System.Windows.Forms.Button manualSetpointButton;
+        private System.Windows.Forms.Button deviceTimeAdjustButton;
+        private System.Windows.Forms.Button speedThresholdMinButton;
+        private System.Windows.Forms.TabPage gpsSubTabPage;
+        private System.Windows.Forms.Button speedThresholdFszButton;
+        private System.Windows.Forms.Button threeDigitLongButton;
+        private System.Windows.Forms.Button gradeWithSpeedButton;
+        private System.Windows.Forms.Button speedZeroFilterButton;
+        private System.Windows.Forms.TabPage cuMaSubTabPage;
+        private System.Windows.Forms.Button gradeGpsAlwaysButton;
+        private System.Windows.Forms.Button distanceToAddButton;
+        private System.Windows.Forms.Button offsetIndexButton;
+        private System.Windows.Forms.Button trajectoryAverageCountButton;
+        private System.Windows.Forms.Button averageCountButton;
+        private System.Windows.Forms.TabPage infoSubTabPage;
+        private System.Windows.Forms.Button numberInMsnButton;
+        private System.Windows.Forms.Button infoDriftLineButton;
+        private System.Windows.Forms.Button logMsnButton;
+        private System.Windows.Forms.Button infoFactoryButton;
+        private System.Windows.Forms.Button code5Button;
+        private System.Windows.Forms.Button code4Button;
+        private System.Windows.Forms.Button code3Button;
+        private System.Windows.Forms.Button code2Button;
+        private System.Windows.Forms.Button code1Button;
+        private System.Windows.Forms.TabPage threadsSubTabPage;
+        private System.Windows.Forms.Button multiCoreButton;
+        private System.Windows.Forms.Button auxSleep3Button;
+        private System.Windows.Forms.Button processCoresButton;
+        private System.Windows.Forms.Button renderSleep3Button;
+        private System.Windows.Forms.Button auxSleep2Button;
+        private System.Windows.Forms.Button auxSleep1Button;
+        private System.Windows.Forms.Button auxCoresButton;
+        private System.Windows.Forms.Button renderSleep2Button;
+        private System.Windows.Forms.Button renderCoresButton;
+        private System.Windows.Forms.Button renderSleep1Button;
+        private System.Windows.Forms.TabPage curvesSubTabPage;
+        private System.Windows.Forms.Button curvePanelMatButton;
+        private System.Windows.Forms.Button curveTwoPointMaxButton;
+        private System.Windows.Forms.Button bezierSegmentCountButton;
+        private System.Windows.Forms.Button curveLinePointMaxButton;
+        private System.Windows.Forms.TabPage actionsSubTabPage;
+        private System.Windows.Forms.Button TwoPointDistanceButton;
+        private System.Windows.Forms.Button LinePointDistanceButton;
+        private System.Windows.Forms.Button EdgeRoundingRadiusButton;
+        private System.Windows.Forms.Button PassCountButton;
+        private System.Windows.Forms.Button EdgeRoundingAngleButton;
+        private System.Windows.Forms.Button FirstActionButton;
+        private System.Windows.Forms.Button UsePrevButton;
+        private System.Windows.Forms.Button ThirdActionButton;
+        private System.Windows.Forms.Button SecondActionButton;
+        private System.Windows.Forms.TabPage mapSubTabPage;
+        private System.Windows.Forms.TabPage timersTabPage;
+        private System.Windows.Forms.Button simUpdateTimerButton;
+        private System.Windows.Forms.Button msnTimeoutButton;
+        private System.Windows.Forms.Button syncDelayButton;
+        private System.Windows.Forms.Button updateCutTimerButton;
+        private System.Windows.Forms.Button saveMapJobTimerButton;
+        private System.Windows.Forms.Button barTimerButton;
+        private System.Windows.Forms.Button shpJobTimerButton;
+        private System.Windows.Forms.Button nmea2KFastTimerButton;
+        private System.Windows.Forms.Button rmcVtgTimerButton;
+        private System.Windows.Forms.Button patronTimerButton;
+        private System.Windows.Forms.TabPage testTabPage;
+        private System.Windows.Forms.Button SimulatorSteerButton;
+        private System.Windows.Forms.Button LogTestButton;
+        private System.Windows.Forms.Button ControlGuideButton;
+        private System.Windows.Forms.Button ThreadInfoButton;
+        private System.Windows.Forms.Button VirtualCutTestPanelButton;
+        private System.Windows.Forms.Button TestSensorKeyButton;
+        private System.Windows.Forms.Button ManufacturerInfoButton;
+        private System.Windows.Forms.Button SaveFileButton;
+        private System.Windows.Forms.Button KeyOtherConfButton;
+        private System.Windows.Forms.TabPage virtualCutTabPage;
+        private System.Windows.Forms.Button cuMaSpeedAngularFactorButton;
+        private System.Windows.Forms.Button speedAngularFactorButton;
+        private System.Windows.Forms.Button sectionDivisionCountButton;
+        private System.Windows.Forms.Button sectionOffPlayModeButton;
+        private System.Windows.Forms.Button angularComponentButton;
+        private System.Windows.Forms.Button markAnticipoButton;
+        private System.Windows.Forms.TabPage colorsTabPage;
+        private System.Windows.Forms.Panel nightBackgroundPanel;
+        private System.Windows.Forms.Label nightBackgroundLabel;
+        private System.Windows.Forms.Button nightBackgroundColorButton;
+        private System.Windows.Forms.Panel dayBackgroundPanel;
+        private System.Windows.Forms.Label dayBackgroundLabel;
+        private System.Windows.Forms.Button dayBackgroundColorButton;
+        private System.Windows.Forms.Panel barBPanel;
+        private System.Windows.Forms.Label barBLabel;
+        private System.Windows.Forms.Button buttonMachineColorBarB;
+        private System.Windows.Forms.Button polygonInProcessColorButton;
+        private System.Windows.Forms.Button noZolapadoColorButton;
+        private System.Windows.Forms.Panel tractorPanel;
+        private System.Windows.Forms.Label tractorLabel;
+        private System.Windows.Forms.Button tractorAlphaButton;
+        private System.Windows.Forms.Button tractorColorButton;
+        private System.Windows.Forms.Panel trianglePanel;
+        private System.Windows.Forms.Label triangleLabel;
+        private System.Windows.Forms.Button triangleAlphaButton;
+        private System.Windows.Forms.Button triangleColorButton;
+        private System.Windows.Forms.Panel barPanel;
+        private System.Windows.Forms.Label barLabel;
+        private System.Windows.Forms.Button barAlphaButton;
+        private System.Windows.Forms.Button barColorButton;
+        private System.Windows.Forms.TabPage interfaceTabPage;
+        private System.Windows.Forms.Button BigMessageButton;
+        private System.Windows.Forms.Button ZoomMinButton;
+        private System.Windows.Forms.Button ZoomMaxButton;
+        private System.Windows.Forms.Button ZoomMultiButton;
+        private System.Windows.Forms.Button CustomInterfaceButton;
+        private System.Windows.Forms.TabPage viewTabPage;
+        private System.Windows.Forms.Button antennaGradeGpsButton;
+        private System.Windows.Forms.Button zocalo2FontSizeButton;
+        private System.Windows.Forms.Button zocalo1FontSizeButton;
+        private System.Windows.Forms.Button cameraVertAngleButton;
+        private System.Windows.Forms.Button bottomLeftButton;
+        private System.Windows.Forms.Button topLeftButton;
+        private System.Windows.Forms.Button CurvesGuideButton;
     }
 }

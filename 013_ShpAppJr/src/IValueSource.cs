@@ -1,11 +1,6 @@
-using TypesPoint;
-
 /// <summary>
 /// Reset presumably clears the held value so HasValue reports false again.
 /// </summary>
-interface IValueSource
+partial interface IValueSource
 {
-  bool HasValue();
-  object GetValue();
-  void Reset();
 }

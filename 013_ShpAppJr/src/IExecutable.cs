@@ -1,4 +1,0 @@
-interface IExecutable
-{
-  void Execute();
-}
