@@ -774,6 +774,7 @@ namespace _OtherConfPilot {
             // dialog returns on cancel replaces the stored port name.
             BackInfoPilot.ToolMonitorPortName = PortFP_Fin.ResuPort;
             PortFP_Fin.Close();
+            this.RefreshSectionOptions();
         }
         
         private void ToggleControlGuie(object s, EventArgs e) {
