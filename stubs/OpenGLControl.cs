@@ -11,7 +11,7 @@ namespace _OpenGLControl
 {
     public class OpenGLControl : UserControl
     {
-        public static readonly Size PlaceholderSize = new Size(80, 33);
+        private static readonly Size PlaceholderSize = new Size(80, 33);
 
         public string FontFamily = Control.DefaultFont.Name;
 
