@@ -45,7 +45,7 @@ namespace GuidanceScreens.Tests
                     ((TabControl)c.Parent).SelectedTab = (TabPage)c;
                 }
             }
-            return Dialogos.Responder(() => ((dynamic)boton).PerformClick(), respuestas);
+            return Dialogos.Responder(() => ((Button)boton).PerformClick(), respuestas);
         }
 
         private List<string> Pulsar(string nombre, params Action<Form>[] respuestas)
