@@ -287,7 +287,7 @@ public class BarSectGl:_OpenGLControl.OpenGLControl
             Size Size1 = new Size();
             Size1 = GetImageSize(T1);
 
-            string T3= "SeccionFlipped" + sCountSecctions +"A.png";
+            string T3= "Seccion" + sCountSecctions +"A.png";
 
             string NameImgB = "SeccionB.png";
 

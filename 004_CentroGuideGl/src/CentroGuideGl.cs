@@ -117,7 +117,7 @@ namespace _CentroGuideGl
             centroLed = (cmFromLastLed > 0) ? "CentroGuideL1" : "CentroGuide0";
             break;
           case 1:
-            centroLed = BkgndImgNameLeft2;
+            centroLed = BkgndImgNameLeft1;
             break;
           case 2:
             centroLed = "CentroGuideL2";

@@ -297,9 +297,8 @@ namespace _LoaderFirmware
                     if (lineaux.StartsWith(":02"))
                     {
                         String aux = Regex.Match(lineaux, "[0-9A-Za-z]{8}").Value;
-                        // int.Parse reads the text as decimal, so a record containing hex letters
-                        // throws here.
-                        int address = int.Parse(aux);
+                        // The eight characters are read as hex, one version byte for each two.
+                        int address = int.Parse(aux, System.Globalization.NumberStyles.HexNumber);
 
                         SessionState.ExpectedVersion.VersionMajor = (byte)(address >> 24);
                         SessionState.ExpectedVersion.VersionMinor = (byte)(address >> 16);
@@ -595,6 +594,11 @@ namespace _LoaderFirmware
                                             }
                                             rs232Ok = true;
                                         }
+                                        catch (IndexOutOfRangeException)
+                                        {
+                                            // A reply without the '$' marker is noise: no boot
+                                            // state, so the module is polled again.
+                                        }
                                         catch (TimeoutException)
                                         {
                                             // A timeout after the reset means the module restarted
@@ -606,6 +610,7 @@ namespace _LoaderFirmware
                                                 rawFallback = true;
                                                 break;
                                             }
+                                            rs232Ok = false;
                                             Mensaje.MostrarOK(IdiomaActivo, 431, 432);
                                             progressBarfirmware.Value = 0;
                                             labelStatusfirmware.Text = TextResources.ReadyText;
@@ -677,6 +682,7 @@ namespace _LoaderFirmware
                             }
                             catch (TimeoutException)
                             {
+                                rs232Ok = false;
                                 Mensaje.MostrarOK(IdiomaActivo, 431, 432);
                                 progressBarfirmware.Value = 0;
                                 labelStatusfirmware.Text = TextResources.ReadyText;

@@ -703,7 +703,7 @@ namespace _OtherConfPilot
 		{
 			// The current value is read from the button's Tag rather than its text, so the Tag
 			// must be set before the click. A null Tag throws NullReferenceException here.
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:5", this.sectionDivisionCountButton.Tag.ToString());
+			CargarNum loPuntero = new CargarNum("Minimo:4;Maximo:10", this.sectionDivisionCountButton.Tag.ToString());
 			loPuntero.ShowDialog();
 			if (true == loPuntero.Resu)
 			{

@@ -630,9 +630,8 @@ namespace _OtherConfPilot {
         /// stored value is therefore the converted one, not the number typed.
         /// </summary>
         private void EditEdgeRoundingMinAngle(object s, EventArgs e) {
-            // The prefill is the stored converted value, so the dialog does not reopen with the
-            // number the operator last typed.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902231), BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle.ToString());
+            // The prefill is the stored value converted back to degrees, as the number is typed.
+            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902231), GeometryGua.ConvertRadToGrades((float)BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle).ToString());
             CargarNum_Fin.ShowDialog();
             if (CargarNum_Fin.Resu) {
                 if (CargarNum_Fin.ResuValue != string.Empty) {

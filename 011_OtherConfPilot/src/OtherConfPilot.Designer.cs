@@ -34,7 +34,7 @@ namespace _OtherConfPilot
                     fdClassCargarNum.Close();
                 }
             }
-            fdClassCargarNum.Close();
+            fdClassCargarNum.Dispose();
             this.RefreshCurveMatLabels();
         }
 
@@ -57,7 +57,7 @@ namespace _OtherConfPilot
                     fdClassCargarNum.Close();
                 }
             }
-            fdClassCargarNum.Close();
+            fdClassCargarNum.Dispose();
             this.RefreshCurveLabels();
         }
 
@@ -80,7 +80,7 @@ namespace _OtherConfPilot
                     fdClassCargarNum.Close();
                 }
             }
-            fdClassCargarNum.Close();
+            fdClassCargarNum.Dispose();
             this.RefreshCurveLabels();
         }
 

@@ -1820,6 +1820,7 @@ namespace _OtherConfPilot
             this.colorsTabPage.Controls.Add(this.noZolapadoColorButton);
             this.colorsTabPage.Controls.Add(this.tractorPanel);
             this.colorsTabPage.Controls.Add(this.trianglePanel);
+            this.colorsTabPage.Controls.Add(this.barPanel);
             this.colorsTabPage.Location = new System.Drawing.Point(4, 25);
             this.colorsTabPage.Name = ResourceTable.x(419892069);
             this.colorsTabPage.Size = new System.Drawing.Size(784, 348);
@@ -1973,7 +1974,6 @@ namespace _OtherConfPilot
             this.trianglePanel.Controls.Add(this.triangleLabel);
             this.trianglePanel.Controls.Add(this.triangleAlphaButton);
             this.trianglePanel.Controls.Add(this.triangleColorButton);
-            this.trianglePanel.Controls.Add(this.barPanel);
             this.trianglePanel.Location = new System.Drawing.Point(581, 79);
             this.trianglePanel.Name = ResourceTable.x(419902618);
             this.trianglePanel.Size = new System.Drawing.Size(200, 73);
@@ -2012,7 +2012,7 @@ namespace _OtherConfPilot
             this.barPanel.Controls.Add(this.barLabel);
             this.barPanel.Controls.Add(this.barAlphaButton);
             this.barPanel.Controls.Add(this.barColorButton);
-            this.barPanel.Location = new System.Drawing.Point(0, 76);
+            this.barPanel.Location = new System.Drawing.Point(8, 91);
             this.barPanel.Name = ResourceTable.x(419902702);
             this.barPanel.Size = new System.Drawing.Size(200, 73);
             // 

@@ -94,7 +94,8 @@ namespace GuidanceScreens.Tests
             Seccion seccion = Crear(SectionsModeWork.FullAutomatic, 2, 3);
             seccion.UStateFull = state;
 
-            Assert.Equal(new[] { "SeccionFlipped2A.png plain " + colour, "02", "SeccionB.png plain none" }, seccion.Pintar());
+            // A middle section takes the middle image, not the end one.
+            Assert.Equal(new[] { "Seccion2A.png plain " + colour, "02", "SeccionB.png plain none" }, seccion.Pintar());
         }
 
         [Fact]
@@ -125,6 +126,7 @@ namespace GuidanceScreens.Tests
         [Theory]
         [InlineData(0.0, true, "CentroGuide0 plain")]
         [InlineData(0.2, true, "CentroGuideL1 plain")]
+        [InlineData(0.45, true, "CentroGuideL1 plain")]
         [InlineData(0.75, true, "CentroGuideL2 plain")]
         [InlineData(1.0, true, "CentroGuideL3 plain")]
         [InlineData(-2.0, false, "CentroGuideL4 flipped")]

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -32,6 +34,8 @@ namespace GuidanceScreens.Tests
 
         private Process module;
 
+        private SerialPort puerto;
+
         public LoaderFirmwareTests()
         {
             Directory.CreateDirectory(dir);
@@ -51,6 +55,61 @@ namespace GuidanceScreens.Tests
                     p.Kill();
                 }
             }
+            if (puerto != null)
+            {
+                puerto.Close();
+            }
+        }
+
+        /// <summary>
+        /// A module at the other end that answers what the loader sends, one piece at a time, with
+        /// the next of the replies (null: none), then confirms each line with ACK when asked to. Its
+        /// end stays open until the test ends.
+        /// </summary>
+        private List<string> Modulo(bool confirma, params string[] respuestas)
+        {
+            List<string> lineas = new List<string>();
+            puerto = new SerialPort(dir + "/B", 19200);
+            puerto.Open();
+            Thread hilo = new Thread(() =>
+            {
+                try
+                {
+                    foreach (string respuesta in respuestas)
+                    {
+                        puerto.ReadTimeout = 10000;
+                        puerto.ReadByte();
+                        puerto.ReadTimeout = 150;
+                        try
+                        {
+                            while (true)
+                            {
+                                puerto.ReadByte();
+                            }
+                        }
+                        catch (TimeoutException)
+                        {
+                        }
+                        if (respuesta != null)
+                        {
+                            puerto.Write(respuesta);
+                        }
+                    }
+                    puerto.ReadTimeout = 10000;
+                    while (confirma)
+                    {
+                        lineas.Add(puerto.ReadLine());
+                        puerto.Write("\u0006");
+                    }
+                }
+                catch (Exception)
+                {
+                    // The loader stopped sending, or the test ended.
+                }
+            });
+            hilo.IsBackground = true;
+            hilo.Start();
+            return lineas;
         }
 
         /// <summary>
@@ -100,6 +159,33 @@ namespace GuidanceScreens.Tests
             Application.DoEvents();
             Assert.False(port.IsOpen);
             Assert.True(loader.IsDisposed);
+        }
+
+        [Fact]
+        public void ModuleOfTheFileVersionIsLoadedOverTheFramedHandshake()
+        {
+            // The version 02.00.00.04 of the file's :02 record, then noise, then boot state 3.
+            List<string> lineas = Modulo(true, "$-369766100,-369766093,02,00,00,04*21\r\n", "ruido\n", "$B,02,03*00\n");
+            LoaderFirmware loader = AbrirYSeleccionar("tramas");
+
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"), Dialogos.Pulsar("OK"));
+
+            Assert.Equal(new[] { "-369766086|-369764764" }, vistos);
+            Assert.Equal(Hex, lineas);
+            loader.Dispose();
+        }
+
+        [Fact]
+        public void ModuleThatStopsAnsweringEndsInTheNoAnswerMessageAlone()
+        {
+            Modulo(false, null, "\u0004", null);
+            LoaderFirmware loader = AbrirYSeleccionar("callado");
+
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"),
+                Dialogos.Cerrar(DialogResult.Yes), Dialogos.Pulsar("OK"));
+
+            Assert.Equal(new[] { "-369764610", "Cargar firmware|El módulo no responde" }, vistos);
+            loader.Dispose();
         }
 
         [Fact]

@@ -129,12 +129,46 @@ namespace GuidanceScreens.Tests
         }
 
         [Fact]
+        public void SectionDivisionCountIsTypedFromFourToTen()
+        {
+            var vistos = Pulsar("sectionDivisionCountButton", Dialogos.Escribir("2"), Dialogos.Escribir("8"));
+
+            Assert.Equal(2, vistos.Count);
+            Assert.Equal(8, BackInfoPilot.CorVirCountDivisionSeccion);
+            Assert.Equal("PreparaDivisionSeccion: 8", Control("sectionDivisionCountButton").Text);
+        }
+
+        [Fact]
         public void AngleIsTypedInDegreesAndStoredInRadians()
         {
+            // Accepting the prefilled angle keeps it.
+            Pulsar("EdgeRoundingAngleButton", Dialogos.Pulsar("OK"));
+            Assert.Equal(0.26, BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle, 5);
+            Assert.Equal("Angulo de Esquinas: 14.9", Control("EdgeRoundingAngleButton").Text);
+
             Pulsar("EdgeRoundingAngleButton", Dialogos.Escribir("30"));
 
             Assert.Equal(Math.PI / 6, BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle, 5);
             Assert.Equal("Angulo de Esquinas: 30.0", Control("EdgeRoundingAngleButton").Text);
+        }
+
+        [Fact]
+        public void EveryColourPanelLiesWholeOnTheColoursTab()
+        {
+            Control pestana = Control("colorsTabPage");
+            foreach (Control panel in pestana.Controls)
+            {
+                Assert.True(pestana.ClientRectangle.Contains(panel.Bounds), panel.Name);
+                foreach (Control otro in pestana.Controls)
+                {
+                    Assert.True(otro == panel || !otro.Bounds.IntersectsWith(panel.Bounds), panel.Name + " " + otro.Name);
+                }
+                foreach (Control boton in panel.Controls)
+                {
+                    Assert.True(panel.ClientRectangle.Contains(boton.Bounds), boton.Name);
+                }
+            }
+            Assert.Same(pestana, Control("barColorButton").Parent.Parent);
         }
 
         [Fact]

@@ -200,9 +200,10 @@ namespace _BackInfoCanSteer
         /// </summary>
         public static void GetInfoFromRegistry(bool TriggerMsn)
         {
+            RegistryKey key1 = null;
             try
             {
-                RegistryKey key1 = Registry.Users;
+                key1 = Registry.Users;
                 // OpenSubKey returns null when the key does not exist, so the first GetValue
                 // throws and control goes to the fallback.
                 key1 = key1.OpenSubKey(StringLookup.x(-1225328309));
@@ -284,6 +285,10 @@ namespace _BackInfoCanSteer
             }
             catch
             {
+                if (key1 != null)
+                {
+                    key1.Close();
+                }
                 // The dialog is modal, so the defaults are applied only after the user closes it.
                 if (TriggerMsn)
                 {
