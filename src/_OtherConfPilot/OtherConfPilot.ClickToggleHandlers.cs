@@ -11,7 +11,7 @@ namespace _OtherConfPilot
 {
 	public partial class OtherConfPilot : Form
 	{
-		private void OnDistanceMaximumTwoPointClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnDistanceMaximumTwoPointClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			// The button text must hold a label, a colon, then the value and a unit. Text without
@@ -55,7 +55,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-        private void OnDesDistanceRectToPointClick(object RETURN_VALUE, System.EventArgs By)
+        private void OnDesDistanceRectToPointClick(object sender, System.EventArgs e)
         {
             char[] separator = new char[1] { ':' };
             string[] textData = this.rectToPointDistanceButton.Text.Split(separator);
@@ -83,7 +83,7 @@ namespace _OtherConfPilot
             loPuntero.Close();
         }
 
-        private void OnMachineColorTriangleClick(object RETURN_VALUE, System.EventArgs By)
+        private void OnMachineColorTriangleClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.triangleColorButton.Text.Split(separator);
@@ -99,7 +99,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnMachineColorBarClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMachineColorBarClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.barColorButton.Text.Split(separator);
@@ -115,7 +115,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnSaveMapJobSegClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSaveMapJobSegClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.saveMapJobTimerButton.Text.Split(separator);
@@ -145,7 +145,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnRMCandVTGClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnRMCandVTGClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.rmcVtgTimerButton.Text.Split(separator);
@@ -173,7 +173,7 @@ namespace _OtherConfPilot
             loPuntero.Close();
         }
 
-		private void OnTimerPatronClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnTimerPatronClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.patronTimerButton.Text.Split(separator);
@@ -199,7 +199,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnBarMsClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnBarMsClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.barTimerButton.Text.Split(separator);
@@ -225,7 +225,7 @@ namespace _OtherConfPilot
             loPuntero.Close();
         }
 
-		private void OnShpJobMsClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnShpJobMsClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.shpJobTimerButton.Text.Split(separator);
@@ -251,7 +251,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnUpdateCorteAllMsClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnUpdateCorteAllMsClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.updateCutTimerButton.Text.Split(separator);
@@ -277,7 +277,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnMachineAlfaBarClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMachineAlfaBarClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.barAlphaButton.Text.Split(separator);
@@ -305,7 +305,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnMachineAlfaTriangleClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMachineAlfaTriangleClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.triangleAlphaButton.Text.Split(separator);
@@ -331,7 +331,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnMachineAlfaTractorClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMachineAlfaTractorClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.tractorAlphaButton.Text.Split(separator);
@@ -357,7 +357,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnSoftTurnCountClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSoftTurnCountClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.softTurnCountButton.Text.Split(separator);
@@ -385,7 +385,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnSoftTurnFactorClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSoftTurnFactorClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.softTurnFactorButton.Text.Split(separator);
@@ -413,7 +413,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnHoraAjusteGPSClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnHoraAjusteGPSClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.gpsTimeAdjustButton.Text.Split(separator);
@@ -444,7 +444,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnHoraAjusteDeviceClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnHoraAjusteDeviceClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.deviceTimeAdjustButton.Text.Split(separator);
@@ -475,7 +475,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnSpeedUmbralMinClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSpeedUmbralMinClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.speedThresholdMinButton.Text.Split(separator);
@@ -505,7 +505,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnCuMaSpAnOffsetIndexClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCuMaSpAnOffsetIndexClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.offsetIndexButton.Text.Split(separator);
@@ -533,7 +533,7 @@ namespace _OtherConfPilot
             loPuntero.Close();
         }
 
-		private void OnCuMaTrayectoryAverageCountClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCuMaTrayectoryAverageCountClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.trajectoryAverageCountButton.Text.Split(separator);
@@ -565,7 +565,7 @@ namespace _OtherConfPilot
             loPuntero.Close();
         }
 
-		private void OnCuMaSpAnAverageCountClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCuMaSpAnAverageCountClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.averageCountButton.Text.Split(separator);
@@ -597,7 +597,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnColorNoZolapadoClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnColorNoZolapadoClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.noZolapadoColorButton.Text.Split(separator);
@@ -613,7 +613,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnColorPalygonInProcessClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnColorPalygonInProcessClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.polygonInProcessColorButton.Text.Split(separator);
@@ -627,7 +627,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnCorVirProAngularToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnCorVirProAngularToggle(object sender, System.EventArgs e)
 		{
 			// The stored flag is flipped first, then the job option labels are rebuilt so the
 			// button shows the new state.
@@ -635,13 +635,13 @@ namespace _OtherConfPilot
 			this.RefreshJobOptions();
 		}
 
-		private void OnMapJobAnticipoToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnMapJobAnticipoToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.MapJobEnableMarkAnticipo = !BackInfoPilot.MapJobEnableMarkAnticipo;
 			this.RefreshJobOptions();
 		}
 
-		private void OnSectionsOverPorcentMinClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSectionsOverPorcentMinClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.sectionsOverPercentMinButton.Text.Split(separator);
@@ -669,7 +669,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnCuMaDistanceToAddClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCuMaDistanceToAddClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.distanceToAddButton.Text.Split(separator);
@@ -699,7 +699,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnCorVirCountDivisionSeccionClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCorVirCountDivisionSeccionClick(object sender, System.EventArgs e)
 		{
 			// The current value is read from the button's Tag rather than its text, so the Tag
 			// must be set before the click. A null Tag throws NullReferenceException here.
@@ -732,7 +732,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnColorBackgroundDayClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnColorBackgroundDayClick(object sender, System.EventArgs e)
 		{
 			// The current colour is read from the Tag, so the Tag must not be null when the button
 			// is clicked.
@@ -749,7 +749,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnColorBackgroundNightClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnColorBackgroundNightClick(object sender, System.EventArgs e)
 		{
 			SelectColor loPuntero = new SelectColor(this.nightBackgroundColorButton.Tag.ToString());
 			loPuntero.ShowDialog();
@@ -765,7 +765,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnMapJobSpeedAngularFactorClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMapJobSpeedAngularFactorClick(object sender, System.EventArgs e)
 		{
 			// The current factor comes from the Tag, which must hold it as text. The accepted
 			// factor is stored as a float.
@@ -790,7 +790,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnCuMaSpeedAngularFactorClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnCuMaSpeedAngularFactorClick(object sender, System.EventArgs e)
 		{
 			// The current factor comes from the Tag, which must hold it as text. The accepted
 			// factor is stored as a float.
@@ -814,7 +814,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnEnableSecctionOffToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnableSecctionOffToggle(object sender, System.EventArgs e)
 		{
 			// The manual play mode flag is flipped, then the job option labels are rebuilt to
 			// match it.
@@ -822,7 +822,7 @@ namespace _OtherConfPilot
 			this.RefreshJobOptions();
 		}
 
-		private void OnCustomInterfazToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnCustomInterfazToggle(object sender, System.EventArgs e)
 		{
 			// This is a two-way switch. Any mode other than Normal, not only Double, switches back
 			// to Normal.
@@ -839,7 +839,7 @@ namespace _OtherConfPilot
 			}
 		}
 
-		private void OnSendMsnNmea2KFastMsClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSendMsnNmea2KFastMsClick(object sender, System.EventArgs e)
 		{
 			// The current interval comes from the Tag, not from the button text. The accepted
 			// value is stored as an integer.
@@ -866,7 +866,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnSectionsToUseToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnSectionsToUseToggle(object sender, System.EventArgs e)
 		{
 			// The flag is flipped, then the section option labels are rebuilt so the button shows
 			// the new state.
@@ -874,30 +874,30 @@ namespace _OtherConfPilot
 			this.RefreshSectionOptions();
 		}
 
-		private void OnSectionsEnablePaintToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnSectionsEnablePaintToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.SectionsEnablePaint = !(BackInfoPilot.SectionsEnablePaint);
 			this.RefreshSectionOptions();
 		}
 
-		private void OnSpareClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnSpareClick(object sender, System.EventArgs e)
 		{
 		}
 
-		private void OnFilterSpeedZeroToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnFilterSpeedZeroToggle(object sender, System.EventArgs e)
 		{
 			// The filter flag is flipped, then the section option labels are rebuilt to match it.
 			BackInfoPilot.FilterSpeedZeroEnable = !BackInfoPilot.FilterSpeedZeroEnable;
 			this.RefreshSectionOptions();
 		}
 
-		private void OnVariPanelConsignaManualToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnVariPanelConsignaManualToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.VariPanelConsignaManualEnable = !BackInfoPilot.VariPanelConsignaManualEnable;
 			this.RefreshSectionOptions();
 		}
 
-		private void OnUbloxConfOpenClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnUbloxConfOpenClick(object sender, System.EventArgs e)
 		{
 			// ShowDialog blocks until the receiver setup screen is closed, so Close runs only
 			// after the operator leaves it.
@@ -906,7 +906,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnUbloxConfGnssOpenClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnUbloxConfGnssOpenClick(object sender, System.EventArgs e)
 		{
 			// ShowDialog blocks until the GNSS setup screen is closed, so Close runs only after
 			// the operator leaves it.
@@ -915,7 +915,7 @@ namespace _OtherConfPilot
 			loPuntero.Close();
 		}
 
-		private void OnEnableInfoFabricanteToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnableInfoFabricanteToggle(object sender, System.EventArgs e)
 		{
 			// The flag is flipped, then the panel labels are rebuilt so the button shows the new
 			// state.
@@ -923,31 +923,31 @@ namespace _OtherConfPilot
 			this.RefreshPanelLabels();
 		}
 
-		private void OnEnableKeyOtherConfToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnableKeyOtherConfToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.EnableKeyOtherConf = !(BackInfoPilot.EnableKeyOtherConf);
 			this.RefreshPanelLabels();
 		}
 
-		private void OnEnableKeyTestSensorToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnableKeyTestSensorToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.EnableKeyTestSensor = !(BackInfoPilot.EnableKeyTestSensor);
 			this.RefreshPanelLabels();
 		}
 
-		private void OnEnablePanelCorteVirtualInfoTestToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnablePanelCorteVirtualInfoTestToggle(object sender, System.EventArgs e)
 		{
             BackInfoPilot.EnablePanelCorteVirtualInfoTest = !(BackInfoPilot.EnablePanelCorteVirtualInfoTest);
 			this.RefreshPanelLabels();
 		}
 
-		private void OnEnableInfoSaveFileToggle(object RETURN_VALUE, System.EventArgs By)
+		private void OnEnableInfoSaveFileToggle(object sender, System.EventArgs e)
 		{
 			BackInfoPilot.EnableInfoSaveFile = !(BackInfoPilot.EnableInfoSaveFile);
 			this.RefreshPanelLabels();
 		}
 
-		private void OnMachineColorBarBClick(object RETURN_VALUE, System.EventArgs By)
+		private void OnMachineColorBarBClick(object sender, System.EventArgs e)
 		{
 			SelectColor loPuntero = new SelectColor(this.buttonMachineColorBarB.Tag.ToString());
 			loPuntero.ShowDialog();
