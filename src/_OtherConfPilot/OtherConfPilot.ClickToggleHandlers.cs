@@ -26,33 +26,33 @@ namespace _OtherConfPilot
 
 			// The limits go to the entry dialog as text. This handler does no range check of its
 			// own on the value that comes back.
-			CargarNum loPuntero = new CargarNum("Minimo:5;Maximo:250", textData[1]);
-			loPuntero.ShowDialog();
+			CargarNum keypad = new CargarNum("Minimo:5;Maximo:250", textData[1]);
+			keypad.ShowDialog();
 			// The setting changes only when the dialog is accepted with a non-empty value.
 			// Cancelling leaves both the setting and the labels as they were.
-			if (true == loPuntero.Resu)
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// Convert.ToSingle parses with the current culture, so the decimal
 						// separator it accepts depends on the machine's regional settings.
-						BackInfoPilot.DistanceMaximumTwoPoint = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.DistanceMaximumTwoPoint = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						// If parsing fails, the previous value stays stored. The message is shown
 						// and the labels are still refreshed below.
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					// The label is redrawn because the next click parses this button's text again
 					// to get the current value.
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
         private void OnDesDistanceRectToPointClick(object sender, System.EventArgs e)
@@ -62,25 +62,25 @@ namespace _OtherConfPilot
             separator = new char[1] { ' ' };
             textData = textData[1].Split(separator);
 
-            CargarNum loPuntero = new CargarNum("Minimo:3;Maximo:15", textData[1]);
-            loPuntero.ShowDialog();
-            if (true == loPuntero.Resu)
+            CargarNum keypad = new CargarNum("Minimo:3;Maximo:15", textData[1]);
+            keypad.ShowDialog();
+            if (true == keypad.Resu)
             {
-                if (loPuntero.ResuValue != string.Empty)
+                if (keypad.ResuValue != string.Empty)
                 {
                     try
                     {
-                        BackInfoPilot.DesDistanceRectToPoint = System.Convert.ToSingle(loPuntero.ResuValue);
+                        BackInfoPilot.DesDistanceRectToPoint = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch (Exception Err)
                     {
                         messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        loPuntero.Close();
+                        keypad.Close();
                     }
                     this.RefreshGuideLabels();
                 }
             }
-            loPuntero.Close();
+            keypad.Close();
         }
 
         private void OnMachineColorTriangleClick(object sender, System.EventArgs e)
@@ -89,14 +89,14 @@ namespace _OtherConfPilot
 			string[] textData = this.triangleColorButton.Text.Split(separator);
 			// The colour name after the colon is passed with its leading space. The guide labels
 			// are refreshed below even when the dialog is cancelled.
-			SelectColor loPuntero = new SelectColor(textData[1]);
-			loPuntero.ShowDialog();
-			if(true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(textData[1]);
+			picker.ShowDialog();
+			if(true == picker.ResuIsOk)
 			{
-				BackInfoPilot.MachineColorTriangle = loPuntero.ResuStringColor;
+				BackInfoPilot.MachineColorTriangle = picker.ResuStringColor;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnMachineColorBarClick(object sender, System.EventArgs e)
@@ -105,14 +105,14 @@ namespace _OtherConfPilot
 			string[] textData = this.barColorButton.Text.Split(separator);
 			// The colour name after the colon is passed with its leading space. The guide labels
 			// are refreshed below even when the dialog is cancelled.
-			SelectColor loPuntero = new SelectColor(textData[1]);
-			loPuntero.ShowDialog();
-			if(true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(textData[1]);
+			picker.ShowDialog();
+			if(true == picker.ResuIsOk)
 			{
-				BackInfoPilot.MachineColorBar = loPuntero.ResuStringColor;
+				BackInfoPilot.MachineColorBar = picker.ResuStringColor;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnSaveMapJobSegClick(object sender, System.EventArgs e)
@@ -122,27 +122,27 @@ namespace _OtherConfPilot
 			
 			// No unit follows this value, so the text after the colon, leading space included,
 			// goes to the dialog unchanged.
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// Convert.ToInt32 rejects a decimal entry such as "2.5" with a
 						// FormatException. That lands in the catch, and the old interval is kept.
-						BackInfoPilot.Timer.SaveMapJobSeg = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.SaveMapJobSeg = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnRMCandVTGClick(object sender, System.EventArgs e)
@@ -150,27 +150,27 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.rmcVtgTimerButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// This is an integer interval like the other timer settings, so a
 						// fractional entry is rejected the same way.
-						BackInfoPilot.Timer.RMCandVTG = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.RMCandVTG = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
                     this.RefreshTimerLabels();
                 }
 			}
-            loPuntero.Close();
+            keypad.Close();
         }
 
 		private void OnTimerPatronClick(object sender, System.EventArgs e)
@@ -178,25 +178,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.patronTimerButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.Timer.Patron = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.Patron = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnBarMsClick(object sender, System.EventArgs e)
@@ -204,25 +204,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.barTimerButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.Timer.BarMs = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.BarMs = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-            loPuntero.Close();
+            keypad.Close();
         }
 
 		private void OnShpJobMsClick(object sender, System.EventArgs e)
@@ -230,25 +230,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.shpJobTimerButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.Timer.ShpJobMs = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.ShpJobMs = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnUpdateCorteAllMsClick(object sender, System.EventArgs e)
@@ -256,25 +256,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.updateCutTimerButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.Timer.UpdateCorteAllMs = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.UpdateCorteAllMs = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnMachineAlfaBarClick(object sender, System.EventArgs e)
@@ -284,25 +284,25 @@ namespace _OtherConfPilot
 
 			// The transparency is stored as a float, so a fractional entry such as 2.5 is kept,
 			// unlike the integer timer settings.
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:10", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:10", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.MachineAlfaBar = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.MachineAlfaBar = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnMachineAlfaTriangleClick(object sender, System.EventArgs e)
@@ -310,25 +310,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.triangleAlphaButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:10", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:10", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.MachineAlfaTriangle = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.MachineAlfaTriangle = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnMachineAlfaTractorClick(object sender, System.EventArgs e)
@@ -336,25 +336,25 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.tractorAlphaButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:10", textData[1]);
-			loPuntero.ShowDialog();
-			if(true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:10", textData[1]);
+			keypad.ShowDialog();
+			if(true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.MachineAlfaTractor = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.MachineAlfaTractor = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnSoftTurnCountClick(object sender, System.EventArgs e)
@@ -362,27 +362,27 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.softTurnCountButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:20", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:20", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// The count is stored as an integer, so a fractional entry fails to parse
 						// and the old count stays.
-						BackInfoPilot.SoftTurnCount = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.SoftTurnCount = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnSoftTurnFactorClick(object sender, System.EventArgs e)
@@ -390,27 +390,27 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.softTurnFactorButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:20", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:20", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// This has the same limits as the turn count, but it is stored as a float,
 						// so fractions are kept.
-						BackInfoPilot.SoftTurnFactor = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.SoftTurnFactor = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshGuideLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnHoraAjusteGPSClick(object sender, System.EventArgs e)
@@ -422,26 +422,26 @@ namespace _OtherConfPilot
 			// negative values down to -15.
 			textData = textData[1].Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:-15;Maximo:15", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:-15;Maximo:15", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// Stored as a float, so fractional adjustments within the range are kept.
-						BackInfoPilot.HoraAjusteGPS = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.HoraAjusteGPS = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnHoraAjusteDeviceClick(object sender, System.EventArgs e)
@@ -454,25 +454,25 @@ namespace _OtherConfPilot
 			// The flag is raised before the dialog opens. It stays set even when the operator
 			// cancels or enters a value that does not parse.
 			BackInfoPilot.HoraToUpdateDevice = true;
-			CargarNum loPuntero = new CargarNum("Minimo:-15;Maximo:15", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:-15;Maximo:15", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.HoraAjusteDevice = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.HoraAjusteDevice = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnSpeedUmbralMinClick(object sender, System.EventArgs e)
@@ -484,25 +484,25 @@ namespace _OtherConfPilot
 
 			// The speed value comes from the same space split as the distances, and the entry is
 			// parsed as a float.
-			CargarNum loPuntero = new CargarNum("Minimo:00.1;Maximo:3.00", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:00.1;Maximo:3.00", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.SpeedUmbralMin = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.SpeedUmbralMin = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnCuMaSpAnOffsetIndexClick(object sender, System.EventArgs e)
@@ -510,27 +510,27 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.offsetIndexButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:5", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:5", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// The index is stored as an integer, so a fractional entry fails to parse
 						// and the old index stays.
-						BackInfoPilot.CuMaSpAnOffsetIndex = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.CuMaSpAnOffsetIndex = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-            loPuntero.Close();
+            keypad.Close();
         }
 
 		private void OnCuMaTrayectoryAverageCountClick(object sender, System.EventArgs e)
@@ -538,15 +538,15 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.trajectoryAverageCountButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:5", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:5", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.CuMaTrayectoryAverageCount = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.CuMaTrayectoryAverageCount = System.Convert.ToInt32(keypad.ResuValue);
 						// After a successful parse, the stored count never stays above 6, whatever
 						// the dialog returns.
 						if (BackInfoPilot.CuMaTrayectoryAverageCount > 6)
@@ -557,12 +557,12 @@ namespace _OtherConfPilot
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-            loPuntero.Close();
+            keypad.Close();
         }
 
 		private void OnCuMaSpAnAverageCountClick(object sender, System.EventArgs e)
@@ -570,15 +570,15 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.averageCountButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:1;Maximo:5", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:1;Maximo:5", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.CuMaSpAnAverageCount = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.CuMaSpAnAverageCount = System.Convert.ToInt32(keypad.ResuValue);
 						// After a successful parse, the stored count never stays above 6, whatever
 						// the dialog returns.
 						if (BackInfoPilot.CuMaSpAnAverageCount > 6)
@@ -589,12 +589,12 @@ namespace _OtherConfPilot
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnColorNoZolapadoClick(object sender, System.EventArgs e)
@@ -603,28 +603,28 @@ namespace _OtherConfPilot
 			string[] textData = this.noZolapadoColorButton.Text.Split(separator);
 			// The colour name after the colon is passed with its leading space. The guide labels
 			// are refreshed below even when the dialog is cancelled.
-			SelectColor loPuntero = new SelectColor(textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(textData[1]);
+			picker.ShowDialog();
+			if (true == picker.ResuIsOk)
 			{
-				BackInfoPilot.ColorNoZolapado = loPuntero.ResuStringColor;
+				BackInfoPilot.ColorNoZolapado = picker.ResuStringColor;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnColorPalygonInProcessClick(object sender, System.EventArgs e)
 		{
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.polygonInProcessColorButton.Text.Split(separator);
-			SelectColor loPuntero = new SelectColor(textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(textData[1]);
+			picker.ShowDialog();
+			if (true == picker.ResuIsOk)
 			{
-				BackInfoPilot.ColorPalygonInProcess = loPuntero.ResuStringColor;
+				BackInfoPilot.ColorPalygonInProcess = picker.ResuStringColor;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnCorVirProAngularToggle(object sender, System.EventArgs e)
@@ -646,27 +646,27 @@ namespace _OtherConfPilot
 			char[] separator = new char[1] { ':' };
 			string[] textData = this.sectionsOverPercentMinButton.Text.Split(separator);
 
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:50", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:50", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
 						// The percentage is stored as an integer, so an entry such as 12.5 fails
 						// to parse and the old value is kept.
-						BackInfoPilot.SectionsOverPorcentMin = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.SectionsOverPorcentMin = System.Convert.ToInt32(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnCuMaDistanceToAddClick(object sender, System.EventArgs e)
@@ -678,40 +678,40 @@ namespace _OtherConfPilot
 
 			// The distance is parsed as a float with the current culture, after the same space
 			// split that strips the unit.
-			CargarNum loPuntero = new CargarNum("Minimo:0.1;Maximo:15.00", textData[1]);
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0.1;Maximo:15.00", textData[1]);
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.CuMaDistanceToAdd = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.CuMaDistanceToAdd = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshSectionOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnCorVirCountDivisionSeccionClick(object sender, System.EventArgs e)
 		{
 			// The current value is read from the button's Tag rather than its text, so the Tag
 			// must be set before the click. A null Tag throws NullReferenceException here.
-			CargarNum loPuntero = new CargarNum("Minimo:4;Maximo:10", this.sectionDivisionCountButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:4;Maximo:10", this.sectionDivisionCountButton.Tag.ToString());
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.CorVirCountDivisionSeccion = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.CorVirCountDivisionSeccion = System.Convert.ToInt32(keypad.ResuValue);
 						if (BackInfoPilot.CorVirCountDivisionSeccion > 10)
 						{
 							BackInfoPilot.CorVirCountDivisionSeccion = 10;
@@ -724,94 +724,94 @@ namespace _OtherConfPilot
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshJobOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnColorBackgroundDayClick(object sender, System.EventArgs e)
 		{
 			// The current colour is read from the Tag, so the Tag must not be null when the button
 			// is clicked.
-			SelectColor loPuntero = new SelectColor(this.dayBackgroundColorButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(this.dayBackgroundColorButton.Tag.ToString());
+			picker.ShowDialog();
+			if (true == picker.ResuIsOk)
 			{
-				BackInfoPilot.ColorBackgroundDay = loPuntero.ResuStringColor;
+				BackInfoPilot.ColorBackgroundDay = picker.ResuStringColor;
 				// Writing the new colour back to the Tag makes the next opening start from it. On
 				// cancel, the Tag keeps the previous colour.
 				this.dayBackgroundColorButton.Tag = BackInfoPilot.ColorBackgroundDay;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnColorBackgroundNightClick(object sender, System.EventArgs e)
 		{
-			SelectColor loPuntero = new SelectColor(this.nightBackgroundColorButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(this.nightBackgroundColorButton.Tag.ToString());
+			picker.ShowDialog();
+			if (true == picker.ResuIsOk)
 			{
-				BackInfoPilot.ColorBackgroundNight = loPuntero.ResuStringColor;
+				BackInfoPilot.ColorBackgroundNight = picker.ResuStringColor;
 				// Writing the new colour back to the Tag makes the next opening start from it. On
 				// cancel, the Tag keeps the previous colour.
 				this.nightBackgroundColorButton.Tag = BackInfoPilot.ColorBackgroundNight;
 				
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 		private void OnMapJobSpeedAngularFactorClick(object sender, System.EventArgs e)
 		{
 			// The current factor comes from the Tag, which must hold it as text. The accepted
 			// factor is stored as a float.
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:5", this.speedAngularFactorButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:5", this.speedAngularFactorButton.Tag.ToString());
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try
 					{
-						BackInfoPilot.MapJobFactorAjustmentSpeedAngular = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.MapJobFactorAjustmentSpeedAngular = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshJobOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnCuMaSpeedAngularFactorClick(object sender, System.EventArgs e)
 		{
 			// The current factor comes from the Tag, which must hold it as text. The accepted
 			// factor is stored as a float.
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:5", this.cuMaSpeedAngularFactorButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:5", this.cuMaSpeedAngularFactorButton.Tag.ToString());
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 					try {
-						BackInfoPilot.CuMaFactorAjustmentSpeedAngular = System.Convert.ToSingle(loPuntero.ResuValue);
+						BackInfoPilot.CuMaFactorAjustmentSpeedAngular = System.Convert.ToSingle(keypad.ResuValue);
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshJobOptions();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnEnableSecctionOffToggle(object sender, System.EventArgs e)
@@ -843,27 +843,27 @@ namespace _OtherConfPilot
 		{
 			// The current interval comes from the Tag, not from the button text. The accepted
 			// value is stored as an integer.
-			CargarNum loPuntero = new CargarNum("Minimo:0;Maximo:100", this.nmea2KFastTimerButton.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.Resu)
+			CargarNum keypad = new CargarNum("Minimo:0;Maximo:100", this.nmea2KFastTimerButton.Tag.ToString());
+			keypad.ShowDialog();
+			if (true == keypad.Resu)
 			{
-				if (loPuntero.ResuValue != string.Empty)
+				if (keypad.ResuValue != string.Empty)
 				{
 
 					try
 					{
-						BackInfoPilot.Timer.SendMsnNmea2KFastMs = System.Convert.ToInt32(loPuntero.ResuValue);
+						BackInfoPilot.Timer.SendMsnNmea2KFastMs = System.Convert.ToInt32(keypad.ResuValue);
 
 					}
 					catch (Exception Err)
 					{
 						messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-						loPuntero.Close();
+						keypad.Close();
 					}
 					this.RefreshTimerLabels();
 				}
 			}
-			loPuntero.Close();
+			keypad.Close();
 		}
 
 		private void OnSectionsToUseToggle(object sender, System.EventArgs e)
@@ -901,18 +901,18 @@ namespace _OtherConfPilot
 		{
 			// ShowDialog blocks until the receiver setup screen is closed, so Close runs only
 			// after the operator leaves it.
-			UbloxConf loPuntero = new UbloxConf();
-			loPuntero.ShowDialog();
-			loPuntero.Close();
+			UbloxConf ubloxConf = new UbloxConf();
+			ubloxConf.ShowDialog();
+			ubloxConf.Close();
 		}
 
 		private void OnUbloxConfGnssOpenClick(object sender, System.EventArgs e)
 		{
 			// ShowDialog blocks until the GNSS setup screen is closed, so Close runs only after
 			// the operator leaves it.
-			UbloxConfGnss loPuntero = new UbloxConfGnss();
-			loPuntero.ShowDialog();
-			loPuntero.Close();
+			UbloxConfGnss ubloxConfGnss = new UbloxConfGnss();
+			ubloxConfGnss.ShowDialog();
+			ubloxConfGnss.Close();
 		}
 
 		private void OnEnableInfoFabricanteToggle(object sender, System.EventArgs e)
@@ -949,17 +949,17 @@ namespace _OtherConfPilot
 
 		private void OnMachineColorBarBClick(object sender, System.EventArgs e)
 		{
-			SelectColor loPuntero = new SelectColor(this.buttonMachineColorBarB.Tag.ToString());
-			loPuntero.ShowDialog();
-			if (true == loPuntero.ResuIsOk)
+			SelectColor picker = new SelectColor(this.buttonMachineColorBarB.Tag.ToString());
+			picker.ShowDialog();
+			if (true == picker.ResuIsOk)
 			{
-				BackInfoPilot.MachineColorBarB = loPuntero.ResuStringColor;
+				BackInfoPilot.MachineColorBarB = picker.ResuStringColor;
 				// Writing the new colour back to the Tag makes the next opening start from it. On
 				// cancel, the Tag keeps the previous colour.
 				this.buttonMachineColorBarB.Tag = BackInfoPilot.MachineColorBarB;
 			}
 			this.RefreshGuideLabels();
-			loPuntero.Close();
+			picker.Close();
 		}
 
 	}

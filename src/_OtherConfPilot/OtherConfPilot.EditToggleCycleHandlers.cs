@@ -56,26 +56,26 @@ namespace _OtherConfPilot {
         private void EditSendMsnInterval(object s, EventArgs e) {
             // The prefill comes from the button Tag, so it can differ from what
             // BackInfoPilot.Timer currently holds.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901821), this.SendMsnIntervalButton.Tag.ToString());
-            CargarNum_Fin.ShowDialog();
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901821), this.SendMsnIntervalButton.Tag.ToString());
+            keypad.ShowDialog();
             // Resu false means the operator left without accepting, so nothing is written.
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // Convert.ToInt32 parses with the current culture. Text with decimals, or
                         // outside the Int32 range, throws and falls into the catch.
-                        BackInfoPilot.Timer.SendMsnNmea2KGpdMs = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Timer.SendMsnNmea2KGpdMs = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     // This runs after either the try or the catch, so the labels are redrawn even
                     // when parsing failed. They then show the unchanged value.
                     this.RefreshTimerLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -91,22 +91,22 @@ namespace _OtherConfPilot {
         /// The refresh here runs after the dialog closes, whether or not the value was accepted.
         /// </summary>
         private void EditGradeSpeedMin(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901604), this.GradeSpeedMinButton.Tag.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901604), this.GradeSpeedMinButton.Tag.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // Convert.ToSingle follows the current culture, so the decimal separator
                         // the operator must type depends on the Windows regional settings.
-                        BackInfoPilot.GradeSpeedMin = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.GradeSpeedMin = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             // The refresh sits outside the Resu check, so cancelling the dialog still redraws the
             // section options.
             this.RefreshSectionOptions();
@@ -122,20 +122,20 @@ namespace _OtherConfPilot {
         /// format that ToSingle expects back.
         /// </summary>
         private void EditExtendRectaAB(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901533), BackInfoPilot.ExtendRectaAB.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901533), BackInfoPilot.ExtendRectaAB.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.ExtendRectaAB = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.ExtendRectaAB = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             // The refresh runs even on cancel or on a parse error.
             this.RefreshLineGuideLabels();
         }
@@ -143,21 +143,21 @@ namespace _OtherConfPilot {
         private void EditDelayStartToSyncGeneral(object s, EventArgs e) {
             // The prefill is the stored integer's text, so accepting it without changes writes
             // back the same value.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901515), BackInfoPilot.DelayStartToSyncGeneral.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901515), BackInfoPilot.DelayStartToSyncGeneral.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.DelayStartToSyncGeneral = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.DelayStartToSyncGeneral = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshTimerLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -165,87 +165,87 @@ namespace _OtherConfPilot {
         /// lower than the stored float. Accepting it unchanged may then store a rounded value.
         /// </summary>
         private void EditCameraVertAngleConst(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901545), BackInfoPilot.Rendering.CameraVertAngleConst.ToString(ResourceTable.x(419902345)));
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901545), BackInfoPilot.Rendering.CameraVertAngleConst.ToString(ResourceTable.x(419902345)));
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // A value that parses is stored as typed, and no range is enforced here.
-                        BackInfoPilot.Rendering.CameraVertAngleConst = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Rendering.CameraVertAngleConst = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     // The refresh is inside the non-empty check, so cancelling or returning empty
                     // text leaves the labels untouched.
                     this.RefreshRenderingLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditZocaloMain1FontSize(object s, EventArgs e) {
             // Both font size editors share the same title resource and the same prefill format
             // string.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902399), BackInfoPilot.Rendering.ZocaloMain1FontSize.ToString(ResourceTable.x(419902345)));
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902399), BackInfoPilot.Rendering.ZocaloMain1FontSize.ToString(ResourceTable.x(419902345)));
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.Rendering.ZocaloMain1FontSize = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Rendering.ZocaloMain1FontSize = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshRenderingLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditZocaloMain2FontSize(object s, EventArgs e) {
             // The same title and format are used as for the first font size. Only the target
             // property differs.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902399), BackInfoPilot.Rendering.ZocaloMain2FontSize.ToString(ResourceTable.x(419902345)));
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902399), BackInfoPilot.Rendering.ZocaloMain2FontSize.ToString(ResourceTable.x(419902345)));
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.Rendering.ZocaloMain2FontSize = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Rendering.ZocaloMain2FontSize = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshRenderingLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
         /// The timer, sleep and core editors below all reuse the title resource 419901679.
         /// </summary>
         private void EditMsnWithoutOkTimeCountMsMax(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.Timer.MsnWithoutOkTimeCountMsMax.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.Timer.MsnWithoutOkTimeCountMsMax.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // Any Int32 the operator types is accepted, including zero and negative
                         // values, because there is no range check here.
-                        BackInfoPilot.Timer.MsnWithoutOkTimeCountMsMax = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Timer.MsnWithoutOkTimeCountMsMax = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshTimerLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -253,21 +253,21 @@ namespace _OtherConfPilot {
         /// title does not tell them apart.
         /// </summary>
         private void EditSimUpdate(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.Timer.SimUpdate.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.Timer.SimUpdate.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.Timer.SimUpdate = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.Timer.SimUpdate = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshTimerLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -317,112 +317,112 @@ namespace _OtherConfPilot {
         /// these fields see the new value on their next read.
         /// </summary>
         private void EditRenderSleep1(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep1.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep1.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // Any Int32 that parses is stored, including zero or negative values.
-                        BackInfoPilot.MyThreads.RenderSleep1 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.RenderSleep1 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditRenderSleep2(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep2.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep2.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.MyThreads.RenderSleep2 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.RenderSleep2 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditRenderSleep3(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep3.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderSleep3.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.MyThreads.RenderSleep3 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.RenderSleep3 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditAuxSleep1(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep1.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep1.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.MyThreads.AuxSleep1 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.AuxSleep1 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditAuxSleep2(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep2.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep2.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.MyThreads.AuxSleep2 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.AuxSleep2 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditAuxSleep3(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep3.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxSleep3.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.MyThreads.AuxSleep3 = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.AuxSleep3 = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -430,62 +430,62 @@ namespace _OtherConfPilot {
         /// are accepted.
         /// </summary>
         private void EditRenderCoresNumber(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderCoresNumber.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.RenderCoresNumber.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // A value above 255 or below 0 throws OverflowException, which is caught
                         // like any other parse failure. The old count is kept and the error box is
                         // shown.
-                        BackInfoPilot.MyThreads.RenderCoresNumber = System.Convert.ToByte(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.RenderCoresNumber = System.Convert.ToByte(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditAuxCoresNumber(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxCoresNumber.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.AuxCoresNumber.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // The same 0 to 255 byte range applies to the auxiliary core count.
-                        BackInfoPilot.MyThreads.AuxCoresNumber = System.Convert.ToByte(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.AuxCoresNumber = System.Convert.ToByte(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditProcessCoresNumber(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.ProcessCoresNumber.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901679), BackInfoPilot.MyThreads.ProcessCoresNumber.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // The same 0 to 255 byte range applies to the process core count.
-                        BackInfoPilot.MyThreads.ProcessCoresNumber = System.Convert.ToByte(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.MyThreads.ProcessCoresNumber = System.Convert.ToByte(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshThreadLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         /// <summary>
@@ -590,38 +590,38 @@ namespace _OtherConfPilot {
         /// Curve distance limits are stored as typed, with no unit conversion and no range check.
         /// </summary>
         private void EditTwoPointMaxDistance(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902420), BackInfoPilot.CurvesMat.TwoPointMaxDistance.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902420), BackInfoPilot.CurvesMat.TwoPointMaxDistance.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.CurvesMat.TwoPointMaxDistance = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.CurvesMat.TwoPointMaxDistance = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshCurveMatLabels();
         }
         
         private void EditLinePointMaxDistance(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902455), BackInfoPilot.CurvesMat.LinePointMaxDistance.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902455), BackInfoPilot.CurvesMat.LinePointMaxDistance.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.CurvesMat.LinePointMaxDistance = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.CurvesMat.LinePointMaxDistance = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshCurveMatLabels();
         }
         
@@ -631,61 +631,61 @@ namespace _OtherConfPilot {
         /// </summary>
         private void EditEdgeRoundingMinAngle(object s, EventArgs e) {
             // The prefill is the stored value converted back to degrees, as the number is typed.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902231), GeometryGua.ConvertRadToGrades((float)BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle).ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902231), GeometryGua.ConvertRadToGrades((float)BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle).ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
                         // If ToSingle throws, the conversion call is never reached and the stored
                         // angle stays unchanged.
-                        float Val = GeometryGua.ConvertGradesToRad(System.Convert.ToSingle(CargarNum_Fin.ResuValue));
+                        float Val = GeometryGua.ConvertGradesToRad(System.Convert.ToSingle(keypad.ResuValue));
                         BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle = Val;
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshCurveLabels();
         }
         
         private void EditEdgeRoundingRadius(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902262), BackInfoPilot.CurvesCreate.EdgeRoundingRadius.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902262), BackInfoPilot.CurvesCreate.EdgeRoundingRadius.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.CurvesCreate.EdgeRoundingRadius = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.CurvesCreate.EdgeRoundingRadius = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshCurveLabels();
         }
         
         private void EditPassCountMax(object s, EventArgs e) {
             // The pass count is parsed as Int32, so text with decimals is rejected and the error
             // box is shown.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902253), BackInfoPilot.CurvesCreate.PassCountMax.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902253), BackInfoPilot.CurvesCreate.PassCountMax.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.CurvesCreate.PassCountMax = System.Convert.ToInt32(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.CurvesCreate.PassCountMax = System.Convert.ToInt32(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshCurveLabels();
         }
         
@@ -702,57 +702,57 @@ namespace _OtherConfPilot {
         /// ZoomMax.
         /// </summary>
         private void EditZoomMulti(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902284), BackInfoPilot.ZoomMulti.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902284), BackInfoPilot.ZoomMulti.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.ZoomMulti = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.ZoomMulti = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshViewLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditZoomMax(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902306), BackInfoPilot.ZoomMax.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902306), BackInfoPilot.ZoomMax.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.ZoomMax = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.ZoomMax = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshViewLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void EditZoomMin(object s, EventArgs e) {
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419902111), BackInfoPilot.ZoomMin.ToString());
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419902111), BackInfoPilot.ZoomMin.ToString());
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.ZoomMin = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.ZoomMin = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                     this.RefreshViewLabels();
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
         }
         
         private void ToggleEnableNumberInMsn(object s, EventArgs e) {
@@ -767,12 +767,12 @@ namespace _OtherConfPilot {
         
         private void EditToolMonitorPortName(object s, EventArgs e) {
             // The port dialog is opened with the current port name and the number 38400.
-            PortFP PortFP_Fin = new PortFP(BackInfoPilot.ToolMonitorPortName, 38400);
-            PortFP_Fin.ShowDialog();
+            PortFP portPicker = new PortFP(BackInfoPilot.ToolMonitorPortName, 38400);
+            portPicker.ShowDialog();
             // ResuPort is copied back without checking how the dialog was closed, so whatever the
             // dialog returns on cancel replaces the stored port name.
-            BackInfoPilot.ToolMonitorPortName = PortFP_Fin.ResuPort;
-            PortFP_Fin.Close();
+            BackInfoPilot.ToolMonitorPortName = portPicker.ResuPort;
+            portPicker.Close();
             this.RefreshSectionOptions();
         }
         
@@ -830,20 +830,20 @@ namespace _OtherConfPilot {
         /// </summary>
         private void EditSpeedUmbralFsz(object s, EventArgs e) {
             // The title resource is the same one used by the grade minimum speed editor.
-            CargarNum CargarNum_Fin = new CargarNum(ResourceTable.x(419901604), BackInfoPilot.SpeedUmbralFsz.ToString(ResourceTable.x(419902195)));
-            CargarNum_Fin.ShowDialog();
-            if (CargarNum_Fin.Resu) {
-                if (CargarNum_Fin.ResuValue != string.Empty) {
+            CargarNum keypad = new CargarNum(ResourceTable.x(419901604), BackInfoPilot.SpeedUmbralFsz.ToString(ResourceTable.x(419902195)));
+            keypad.ShowDialog();
+            if (keypad.Resu) {
+                if (keypad.ResuValue != string.Empty) {
                     try {
-                        BackInfoPilot.SpeedUmbralFsz = System.Convert.ToSingle(CargarNum_Fin.ResuValue);
+                        BackInfoPilot.SpeedUmbralFsz = System.Convert.ToSingle(keypad.ResuValue);
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);
-                        CargarNum_Fin.Close();
+                        keypad.Close();
                     }
                 }
             }
-            CargarNum_Fin.Close();
+            keypad.Close();
             this.RefreshSectionOptions();
         }
         

@@ -20,21 +20,21 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditBezierSegments(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum fdClassCargarNum = new _CargarNum.CargarNum(Convert.ToString("CantidadSegPorCurva"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment));
-            fdClassCargarNum.ShowDialog();
-            if (fdClassCargarNum.Resu == true && fdClassCargarNum.ResuValue != string.Empty)
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("CantidadSegPorCurva"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment));
+            keypad.ShowDialog();
+            if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
                 try
                 {
-                    _BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment = Convert.ToInt32(fdClassCargarNum.ResuValue);
+                    _BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment = Convert.ToInt32(keypad.ResuValue);
                 }
                 catch
                 {
                     this.messages.MostrarOK(_BackInfoPilot.BackInfoPilot.Idioma, 151, 152);
-                    fdClassCargarNum.Close();
+                    keypad.Close();
                 }
             }
-            fdClassCargarNum.Dispose();
+            keypad.Dispose();
             this.RefreshCurveMatLabels();
         }
 
@@ -43,21 +43,21 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditTwoPointMaxDistance2(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum fdClassCargarNum = new _CargarNum.CargarNum(Convert.ToString("DistLongMax2Points"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance));
-            fdClassCargarNum.ShowDialog();
-            if (fdClassCargarNum.Resu == true && fdClassCargarNum.ResuValue != string.Empty)
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("DistLongMax2Points"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance));
+            keypad.ShowDialog();
+            if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
                 try
                 {
-                    _BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance = Convert.ToSingle(fdClassCargarNum.ResuValue);
+                    _BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance = Convert.ToSingle(keypad.ResuValue);
                 }
                 catch
                 {
                     this.messages.MostrarOK(_BackInfoPilot.BackInfoPilot.Idioma, 151, 152);
-                    fdClassCargarNum.Close();
+                    keypad.Close();
                 }
             }
-            fdClassCargarNum.Dispose();
+            keypad.Dispose();
             this.RefreshCurveLabels();
         }
 
@@ -66,21 +66,21 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditLinePointMaxDistance2(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum fdClassCargarNum = new _CargarNum.CargarNum(Convert.ToString("DistLongMaxLine"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance));
-            fdClassCargarNum.ShowDialog();
-            if (fdClassCargarNum.Resu == true && fdClassCargarNum.ResuValue != string.Empty)
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("DistLongMaxLine"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance));
+            keypad.ShowDialog();
+            if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
                 try
                 {
-                    _BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance = Convert.ToSingle(fdClassCargarNum.ResuValue);
+                    _BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance = Convert.ToSingle(keypad.ResuValue);
                 }
                 catch
                 {
                     this.messages.MostrarOK(_BackInfoPilot.BackInfoPilot.Idioma, 151, 152);
-                    fdClassCargarNum.Close();
+                    keypad.Close();
                 }
             }
-            fdClassCargarNum.Dispose();
+            keypad.Dispose();
             this.RefreshCurveLabels();
         }
 
