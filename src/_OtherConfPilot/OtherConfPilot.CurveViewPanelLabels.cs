@@ -42,17 +42,10 @@ namespace _OtherConfPilot
         UsePrevButton.Text = "Actual es Referencia";
       }
 
-      // The three action settings are cast to Actions before switching, so they are read as
-      // Actions values whatever their declared type.
-      _BackInfoPilot.BackInfoPilot.CurvesCreate.Actions tipo_action;
-
       // ActionFirst,
-      tipo_action = (_BackInfoPilot.BackInfoPilot.CurvesCreate.Actions)
-        _BackInfoPilot.BackInfoPilot.CurvesCreate.ActionFirst;
-
       // No default case: a value outside the four listed members leaves the button caption
       // unchanged, so it keeps whatever it showed before.
-      switch (tipo_action)
+      switch (_BackInfoPilot.BackInfoPilot.CurvesCreate.ActionFirst)
       {
         case _BackInfoPilot.BackInfoPilot.CurvesCreate.Actions.Line_12:
           FirstActionButton.Text = "P1 Curva P2 Fin";
@@ -69,11 +62,9 @@ namespace _OtherConfPilot
       }
 
       // ActionSecond,
-      tipo_action = (_BackInfoPilot.BackInfoPilot.CurvesCreate.Actions)
-        _BackInfoPilot.BackInfoPilot.CurvesCreate.ActionSecond;
       // Same four actions as the first step, but these captions start with "Inic" to mark that
       // this step begins at the start point.
-      switch (tipo_action)
+      switch (_BackInfoPilot.BackInfoPilot.CurvesCreate.ActionSecond)
       {
         case _BackInfoPilot.BackInfoPilot.CurvesCreate.Actions.Line_12:
           SecondActionButton.Text = "Inic Curva P12 Fin";
@@ -90,12 +81,9 @@ namespace _OtherConfPilot
       }
 
       // ActionThird
-      tipo_action = (_BackInfoPilot.BackInfoPilot.CurvesCreate.Actions)
-        _BackInfoPilot.BackInfoPilot.CurvesCreate.ActionThird;
-
       // The third step reuses the second step's wording with a "Fin-Cur" suffix so the two buttons
       // stay distinguishable.
-      switch (tipo_action)
+      switch (_BackInfoPilot.BackInfoPilot.CurvesCreate.ActionThird)
       {
         case _BackInfoPilot.BackInfoPilot.CurvesCreate.Actions.Line_12:
           ThirdActionButton.Text = "Inic Curva P12 Fin-Cur";

@@ -638,8 +638,7 @@ namespace _OtherConfPilot {
                     try {
                         // If ToSingle throws, the conversion call is never reached and the stored
                         // angle stays unchanged.
-                        float Val = GeometryGua.ConvertGradesToRad(System.Convert.ToSingle(keypad.ResuValue));
-                        BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle = Val;
+                        BackInfoPilot.CurvesCreate.EdgeRoundingMinAngle = GeometryGua.ConvertGradesToRad(System.Convert.ToSingle(keypad.ResuValue));
                     }
                     catch {
                         this.messages.MostrarOK(BackInfoPilot.Idioma, 151, 152);

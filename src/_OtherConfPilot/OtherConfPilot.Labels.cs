@@ -20,7 +20,7 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditBezierSegments(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("CantidadSegPorCurva"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment));
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum("CantidadSegPorCurva", Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesMat.BezierCountSegment));
             keypad.ShowDialog();
             if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
@@ -43,7 +43,7 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditTwoPointMaxDistance2(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("DistLongMax2Points"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance));
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum("DistLongMax2Points", Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance));
             keypad.ShowDialog();
             if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
@@ -66,7 +66,7 @@ namespace _OtherConfPilot
         /// </summary>
         private void EditLinePointMaxDistance2(object sender, EventArgs e)
         {
-            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum(Convert.ToString("DistLongMaxLine"), Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance));
+            _CargarNum.CargarNum keypad = new _CargarNum.CargarNum("DistLongMaxLine", Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance));
             keypad.ShowDialog();
             if (keypad.Resu == true && keypad.ResuValue != string.Empty)
             {
@@ -278,7 +278,7 @@ namespace _OtherConfPilot
                 this.gradeWithSpeedButton.Text = "NoAccionarOffsetVelocidad";  
             }
             this.GradeSpeedMinButton.Tag = _BackInfoPilot.BackInfoPilot.GradeSpeedMin.ToString("0.0#");
-            this.GradeSpeedMinButton.Text = "OffsetMinVelocidad: " + (string)this.GradeSpeedMinButton.Tag + "km/h";
+            this.GradeSpeedMinButton.Text = "OffsetMinVelocidad: " + this.GradeSpeedMinButton.Tag + "km/h";
             if (_BackInfoPilot.BackInfoPilot.ToUse3DigitForLong)
             {
                 this.threeDigitLongButton.Text = "UtilizarTresDigitosLong";
