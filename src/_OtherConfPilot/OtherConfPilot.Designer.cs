@@ -194,7 +194,7 @@ namespace _OtherConfPilot
             this.zocalo1FontSizeButton = new System.Windows.Forms.Button();
             this.cameraVertAngleButton = new System.Windows.Forms.Button();
             this.bottomLeftButton = new System.Windows.Forms.Button();
-            this.topLeftButton = new System.Windows.Forms.Button();
+            this.factoryDefaultsButton = new System.Windows.Forms.Button();
             this.CurvesGuideButton = new System.Windows.Forms.Button();
             this.mainTabs.SuspendLayout();
             this.headTabPage.SuspendLayout();
@@ -1392,7 +1392,7 @@ namespace _OtherConfPilot
             this.TwoPointDistanceButton.TabIndex = 101;
             this.TwoPointDistanceButton.Tag = ResourceTable.x(419891015);
             this.TwoPointDistanceButton.Text = ResourceTable.x(419889345);
-            this.TwoPointDistanceButton.Click += new System.EventHandler(this.EditTwoPointMaxDistance2);
+            this.TwoPointDistanceButton.Click += new System.EventHandler(this.EditCurvesCreateTwoPointMaxDistance);
             // 
             // LinePointDistanceButton
             // 
@@ -1403,7 +1403,7 @@ namespace _OtherConfPilot
             this.LinePointDistanceButton.TabIndex = 100;
             this.LinePointDistanceButton.Tag = ResourceTable.x(419891015);
             this.LinePointDistanceButton.Text = ResourceTable.x(419889219);
-            this.LinePointDistanceButton.Click += new System.EventHandler(this.EditLinePointMaxDistance2);
+            this.LinePointDistanceButton.Click += new System.EventHandler(this.EditCurvesCreateLinePointMaxDistance);
             // 
             // EdgeRoundingRadiusButton
             // 
@@ -2171,15 +2171,15 @@ namespace _OtherConfPilot
             this.bottomLeftButton.Text = ResourceTable.x(419901838);
             this.bottomLeftButton.Click += new System.EventHandler(this.ReservedClickA);
             // 
-            // topLeftButton
+            // factoryDefaultsButton
             // 
-            this.topLeftButton.Font = new System.Drawing.Font(ResourceTable.x(419894734), 12F, System.Drawing.FontStyle.Regular);
-            this.topLeftButton.Location = new System.Drawing.Point(198, 386);
-            this.topLeftButton.Name = ResourceTable.x(419901863);
-            this.topLeftButton.Size = new System.Drawing.Size(195, 30);
-            this.topLeftButton.TabIndex = 50;
-            this.topLeftButton.Text = ResourceTable.x(419901865);
-            this.topLeftButton.Click += new System.EventHandler(this.FactoryDefaultsClick);
+            this.factoryDefaultsButton.Font = new System.Drawing.Font(ResourceTable.x(419894734), 12F, System.Drawing.FontStyle.Regular);
+            this.factoryDefaultsButton.Location = new System.Drawing.Point(198, 386);
+            this.factoryDefaultsButton.Name = ResourceTable.x(419901863);
+            this.factoryDefaultsButton.Size = new System.Drawing.Size(195, 30);
+            this.factoryDefaultsButton.TabIndex = 50;
+            this.factoryDefaultsButton.Text = ResourceTable.x(419901865);
+            this.factoryDefaultsButton.Click += new System.EventHandler(this.FactoryDefaultsClick);
             // 
             // CurvesGuideButton
             // 
@@ -2199,7 +2199,7 @@ namespace _OtherConfPilot
             this.BackColor = System.Drawing.SystemColors.ActiveCaption;
             this.ClientSize = new System.Drawing.Size(798, 455);
             this.ControlBox = false;
-            this.Controls.Add(this.topLeftButton);
+            this.Controls.Add(this.factoryDefaultsButton);
             this.Controls.Add(this.bottomLeftButton);
             this.Controls.Add(this.mainTabs);
             this.Controls.Add(this.exitButton);
@@ -2414,7 +2414,7 @@ namespace _OtherConfPilot
         private System.Windows.Forms.Button zocalo1FontSizeButton;
         private System.Windows.Forms.Button cameraVertAngleButton;
         private System.Windows.Forms.Button bottomLeftButton;
-        private System.Windows.Forms.Button topLeftButton;
+        private System.Windows.Forms.Button factoryDefaultsButton;
         private System.Windows.Forms.Button CurvesGuideButton;
     }
 }

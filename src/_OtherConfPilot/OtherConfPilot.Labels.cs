@@ -41,7 +41,7 @@ namespace _OtherConfPilot
         /// <summary>
         /// Edita el umbral máximo de distancia para definición de la recta AB (Two Points).
         /// </summary>
-        private void EditTwoPointMaxDistance2(object sender, EventArgs e)
+        private void EditCurvesCreateTwoPointMaxDistance(object sender, EventArgs e)
         {
             _CargarNum.CargarNum keypad = new _CargarNum.CargarNum("DistLongMax2Points", Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.TwoPointMaxDistance));
             keypad.ShowDialog();
@@ -64,7 +64,7 @@ namespace _OtherConfPilot
         /// <summary>
         /// Edita el umbral máximo de distancia para definición de la Línea.
         /// </summary>
-        private void EditLinePointMaxDistance2(object sender, EventArgs e)
+        private void EditCurvesCreateLinePointMaxDistance(object sender, EventArgs e)
         {
             _CargarNum.CargarNum keypad = new _CargarNum.CargarNum("DistLongMaxLine", Convert.ToString(_BackInfoPilot.BackInfoPilot.CurvesCreate.LinePointMaxDistance));
             keypad.ShowDialog();

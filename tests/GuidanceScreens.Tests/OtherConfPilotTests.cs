@@ -238,10 +238,10 @@ namespace GuidanceScreens.Tests
             Pulsar("sectionDivisionCountButton", Dialogos.Escribir("5"));
             Pulsar("barTimerButton", Dialogos.Escribir("20"));
 
-            Pulsar("topLeftButton", Dialogos.Cerrar(DialogResult.No));
+            Pulsar("factoryDefaultsButton", Dialogos.Cerrar(DialogResult.No));
             Assert.Equal(5, BackInfoPilot.CorVirCountDivisionSeccion);
 
-            var vistos = Pulsar("topLeftButton", Dialogos.Cerrar(DialogResult.Yes));
+            var vistos = Pulsar("factoryDefaultsButton", Dialogos.Cerrar(DialogResult.Yes));
             Assert.Equal("Valores de fábrica", vistos[0]);
             Assert.Equal(4, BackInfoPilot.CorVirCountDivisionSeccion);
             Assert.Equal("PreparaDivisionSeccion: 4", Control("sectionDivisionCountButton").Text);
