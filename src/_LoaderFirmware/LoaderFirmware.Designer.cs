@@ -31,8 +31,8 @@ namespace _LoaderFirmware
             this.panelStatus = new System.Windows.Forms.Panel();
             this.labelStatusfirmware = new System.Windows.Forms.Label();
             this.progressBarfirmware = new System.Windows.Forms.ProgressBar();
-            this.buttonExitAbout = new System.Windows.Forms.Button();
-            this.buttonExitConfigurationPort = new System.Windows.Forms.Button();
+            this.buttonSelectFile = new System.Windows.Forms.Button();
+            this.buttonLoader = new System.Windows.Forms.Button();
             this.tabControlMain = new System.Windows.Forms.TabControl();
             this.tabPageConfiguration.SuspendLayout();
             this.panelPort.SuspendLayout();
@@ -67,8 +67,8 @@ namespace _LoaderFirmware
             this.tabPageConfiguration.Controls.Add(this.panelPort);
             this.tabPageConfiguration.Controls.Add(this.teclaFPSimpleExit);
             this.tabPageConfiguration.Controls.Add(this.panelStatus);
-            this.tabPageConfiguration.Controls.Add(this.buttonExitAbout);
-            this.tabPageConfiguration.Controls.Add(this.buttonExitConfigurationPort);
+            this.tabPageConfiguration.Controls.Add(this.buttonSelectFile);
+            this.tabPageConfiguration.Controls.Add(this.buttonLoader);
             this.tabPageConfiguration.Location = new System.Drawing.Point(4, 36);
             this.tabPageConfiguration.Name = StringTable.af(-369765489);
             this.tabPageConfiguration.Size = new System.Drawing.Size(784, 412);
@@ -148,7 +148,7 @@ namespace _LoaderFirmware
             this.teclaFPSimpleExit.Name = StringTable.af(-369766275);
             this.teclaFPSimpleExit.Size = new System.Drawing.Size(70, 70);
             this.teclaFPSimpleExit.TabIndex = 6;
-            this.teclaFPSimpleExit.Click += new System.EventHandler(this.buttonExitConfigurationPort_Click);
+            this.teclaFPSimpleExit.Click += new System.EventHandler(this.teclaFPSimpleExit_Click);
             // 
             // panelStatus
             // 
@@ -174,29 +174,29 @@ namespace _LoaderFirmware
             this.progressBarfirmware.Name = StringTable.af(-369765948);
             this.progressBarfirmware.Size = new System.Drawing.Size(696, 35);
             // 
-            // buttonExitAbout
+            // buttonSelectFile
             // 
-            this.buttonExitAbout.BackColor = System.Drawing.Color.Navy;
-            this.buttonExitAbout.Font = new System.Drawing.Font(StringTable.af(-369765454), 26F, System.Drawing.FontStyle.Bold);
-            this.buttonExitAbout.ForeColor = System.Drawing.Color.White;
-            this.buttonExitAbout.Location = new System.Drawing.Point(3, 3);
-            this.buttonExitAbout.Name = StringTable.af(-369765935);
-            this.buttonExitAbout.Size = new System.Drawing.Size(775, 76);
-            this.buttonExitAbout.TabIndex = 8;
-            this.buttonExitAbout.Text = StringTable.af(-369765920);
-            this.buttonExitAbout.Click += new System.EventHandler(this.buttonSelectFile_Click);
+            this.buttonSelectFile.BackColor = System.Drawing.Color.Navy;
+            this.buttonSelectFile.Font = new System.Drawing.Font(StringTable.af(-369765454), 26F, System.Drawing.FontStyle.Bold);
+            this.buttonSelectFile.ForeColor = System.Drawing.Color.White;
+            this.buttonSelectFile.Location = new System.Drawing.Point(3, 3);
+            this.buttonSelectFile.Name = StringTable.af(-369765935);
+            this.buttonSelectFile.Size = new System.Drawing.Size(775, 76);
+            this.buttonSelectFile.TabIndex = 8;
+            this.buttonSelectFile.Text = StringTable.af(-369765920);
+            this.buttonSelectFile.Click += new System.EventHandler(this.buttonSelectFile_Click);
             // 
-            // buttonExitConfigurationPort
+            // buttonLoader
             // 
-            this.buttonExitConfigurationPort.BackColor = System.Drawing.Color.Navy;
-            this.buttonExitConfigurationPort.Font = new System.Drawing.Font(StringTable.af(-369765454), 26F, System.Drawing.FontStyle.Bold);
-            this.buttonExitConfigurationPort.ForeColor = System.Drawing.Color.White;
-            this.buttonExitConfigurationPort.Location = new System.Drawing.Point(3, 179);
-            this.buttonExitConfigurationPort.Name = StringTable.af(-369766010);
-            this.buttonExitConfigurationPort.Size = new System.Drawing.Size(771, 76);
-            this.buttonExitConfigurationPort.TabIndex = 8;
-            this.buttonExitConfigurationPort.Text = StringTable.af(-369765997);
-            this.buttonExitConfigurationPort.Click += new System.EventHandler(this.buttonLoader_Click);
+            this.buttonLoader.BackColor = System.Drawing.Color.Navy;
+            this.buttonLoader.Font = new System.Drawing.Font(StringTable.af(-369765454), 26F, System.Drawing.FontStyle.Bold);
+            this.buttonLoader.ForeColor = System.Drawing.Color.White;
+            this.buttonLoader.Location = new System.Drawing.Point(3, 179);
+            this.buttonLoader.Name = StringTable.af(-369766010);
+            this.buttonLoader.Size = new System.Drawing.Size(771, 76);
+            this.buttonLoader.TabIndex = 8;
+            this.buttonLoader.Text = StringTable.af(-369765997);
+            this.buttonLoader.Click += new System.EventHandler(this.buttonLoader_Click);
             // 
             // tabControlMain
             // 
@@ -241,8 +241,8 @@ namespace _LoaderFirmware
         private System.Windows.Forms.Panel panelStatus;
         private System.Windows.Forms.Label labelStatusfirmware;
         private System.Windows.Forms.ProgressBar progressBarfirmware;
-        private System.Windows.Forms.Button buttonExitAbout;
-        private System.Windows.Forms.Button buttonExitConfigurationPort;
+        private System.Windows.Forms.Button buttonSelectFile;
+        private System.Windows.Forms.Button buttonLoader;
         private System.Windows.Forms.TabControl tabControlMain;
     }
 }

@@ -138,8 +138,8 @@ namespace _LoaderFirmware
 
 
                 labelStatusfirmware.Text = TextResources.ReadyText;
-                buttonExitAbout.Text = GetStringIdioma.GetString(IdiomaActivo, 436);
-                buttonExitConfigurationPort.Text = GetStringIdioma.GetString(IdiomaActivo, 437);
+                buttonSelectFile.Text = GetStringIdioma.GetString(IdiomaActivo, 436);
+                buttonLoader.Text = GetStringIdioma.GetString(IdiomaActivo, 437);
                 tabPageConfiguration.Text = "  " + GetStringIdioma.GetString(IdiomaActivo, 442) + "  ";
 
             }
@@ -211,7 +211,7 @@ namespace _LoaderFirmware
         /// Si se pulsa el botón de cerrar se cierra el formulario actual.
         /// </summary>
         /// <param name="sender">El botón de cierre del formulario pluss.</param>
-        private void buttonExitConfigurationPort_Click(object sender, EventArgs e)
+        private void teclaFPSimpleExit_Click(object sender, EventArgs e)
         {
             timer1.Enabled = false;
             timerPending.Enabled = false;

@@ -131,7 +131,7 @@ namespace GuidanceScreens.Tests
             File.WriteAllLines(Path.Combine(dirSoftware, nombre + ".hex"), Hex);
             LoaderFirmware loader = new LoaderFirmware(0, dir + "/A", 19200);
             loader.Show();
-            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitAbout"), Dialogos.Elegir(nombre));
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonSelectFile"), Dialogos.Elegir(nombre));
             Assert.Equal(new[] { "Seleccionar fichero|Software APP" }, vistos);
             Assert.Equal("Cargar firmware (" + nombre + ".hex)", loader.Text);
             return loader;
@@ -145,7 +145,7 @@ namespace GuidanceScreens.Tests
             LoaderFirmware loader = AbrirYSeleccionar("carga");
 
             // The framed commands get no answer: the loader asks whether to use the raw handshake.
-            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"),
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonLoader"),
                 Dialogos.Cerrar(DialogResult.Yes), Dialogos.Pulsar("OK"));
 
             Assert.Equal(new[] { "-369764610", "-369766086|-369764764" }, vistos);
@@ -168,7 +168,7 @@ namespace GuidanceScreens.Tests
             List<string> lineas = Modulo(true, "$-369766100,-369766093,02,00,00,04*21\r\n", "ruido\n", "$B,02,03*00\n");
             LoaderFirmware loader = AbrirYSeleccionar("tramas");
 
-            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"), Dialogos.Pulsar("OK"));
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonLoader"), Dialogos.Pulsar("OK"));
 
             Assert.Equal(new[] { "-369766086|-369764764" }, vistos);
             Assert.Equal(Hex, lineas);
@@ -181,7 +181,7 @@ namespace GuidanceScreens.Tests
             Modulo(false, null, "\u0004", null);
             LoaderFirmware loader = AbrirYSeleccionar("callado");
 
-            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"),
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonLoader"),
                 Dialogos.Cerrar(DialogResult.Yes), Dialogos.Pulsar("OK"));
 
             Assert.Equal(new[] { "-369764610", "Cargar firmware|El módulo no responde" }, vistos);
@@ -193,7 +193,7 @@ namespace GuidanceScreens.Tests
         {
             LoaderFirmware loader = AbrirYSeleccionar("sinrespuesta");
 
-            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonExitConfigurationPort"),
+            var vistos = Dialogos.Responder(() => Pulsar(loader, "buttonLoader"),
                 Dialogos.Cerrar(DialogResult.Yes), Dialogos.Pulsar("OK"));
 
             Assert.Equal(new[] { "-369764610", "Cargar firmware|El módulo no responde" }, vistos);
