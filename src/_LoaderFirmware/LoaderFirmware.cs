@@ -189,18 +189,17 @@ namespace _LoaderFirmware
                 Directory.CreateDirectory(DirFicheros);
             }
             string PatternFilesExe;
-            string[] AuxFichero = Directory.GetFiles(DirSoftware);
+            string[] Ficheros = Directory.GetFiles(DirSoftware);
             PatternFilesExe = ".hex";
             // Hex files in the program folder are moved into the firmware folder; File.Move throws
             // if a file with the same name already exists there, and the caller ignores that
             // error.
-            foreach (string var in AuxFichero)
+            foreach (string fichero in Ficheros)
             {
-                if (Path.GetExtension(var) == PatternFilesExe.ToLower() || Path.GetExtension(var) == PatternFilesExe.ToUpper())
+                if (Path.GetExtension(fichero) == PatternFilesExe.ToLower() || Path.GetExtension(fichero) == PatternFilesExe.ToUpper())
                 {
-                    string sourceFile = var;
-                    string destFile = DirFicheros + @"\" + Path.GetFileName(var);
-                    File.Move(sourceFile, destFile);
+                    string destFile = DirFicheros + @"\" + Path.GetFileName(fichero);
+                    File.Move(fichero, destFile);
                 }
             }
 
@@ -260,55 +259,54 @@ namespace _LoaderFirmware
         /// </summary>
         private void buttonSelectFile_Click(object sender, EventArgs e)
         {
-            SelectFile test = new SelectFile(DirFicheros, ".hex", Properties.Resources.FileHexa, IdiomaActivo, 226, "Software APP");
-            test.ShowDialog();
+            SelectFile selectFile = new SelectFile(DirFicheros, ".hex", Properties.Resources.FileHexa, IdiomaActivo, 226, "Software APP");
+            selectFile.ShowDialog();
 
-            if (test.ResuSelectFileStates == SelectFileStates.SelectFile_Segur)
+            if (selectFile.ResuSelectFileStates == SelectFileStates.SelectFile_Segur)
             {
-                SessionState.SelectedFileName = test.ResuItemSelected + ".hex";
+                SessionState.SelectedFileName = selectFile.ResuItemSelected + ".hex";
                 SessionState.FileSelected = true;
 
                 this.Text = TextResources.WindowTitle + " (" + SessionState.SelectedFileName + ")";
                 CheckFirmware();
             }
-            test.Close();
+            selectFile.Close();
         }
 
 
 
         private void CheckFirmware()
         {
-            int nLineask;
-            string lineaux;
-            string firmwaref = DirFicheros + @"\" + SessionState.SelectedFileName;
+            int lineCount;
+            string line;
+            string firmwarePath = DirFicheros + @"\" + SessionState.SelectedFileName;
             SessionState.FileParsed = false;
 
-            using (StreamReader sr = new StreamReader(firmwaref))
+            using (StreamReader sr = new StreamReader(firmwarePath))
             {
-                nLineask = 1;
+                lineCount = 1;
 
                 // Each ':' line adds one to the count, as the load advances the bar once per ':'
                 // line, and the count starts at 1; the total becomes the progress bar maximum.
                 while (sr.Peek() != -1)
                 {
-                    lineaux = sr.ReadLine();
-                    if (lineaux.StartsWith(":"))
-                        nLineask = 1 + nLineask;
-                    if (lineaux.StartsWith(":02"))
+                    line = sr.ReadLine();
+                    if (line.StartsWith(":"))
+                        lineCount = 1 + lineCount;
+                    if (line.StartsWith(":02"))
                     {
-                        String aux = Regex.Match(lineaux, "[0-9A-Za-z]{8}").Value;
                         // The eight characters are read as hex, one version byte for each two.
-                        int address = int.Parse(aux, System.Globalization.NumberStyles.HexNumber);
+                        int version = int.Parse(Regex.Match(line, "[0-9A-Za-z]{8}").Value, System.Globalization.NumberStyles.HexNumber);
 
-                        SessionState.ExpectedVersion.VersionMajor = (byte)(address >> 24);
-                        SessionState.ExpectedVersion.VersionMinor = (byte)(address >> 16);
-                        SessionState.ExpectedVersion.VersionBuild = (byte)(address >> 8);
-                        SessionState.ExpectedVersion.VersionRevision = (byte)(address);
+                        SessionState.ExpectedVersion.VersionMajor = (byte)(version >> 24);
+                        SessionState.ExpectedVersion.VersionMinor = (byte)(version >> 16);
+                        SessionState.ExpectedVersion.VersionBuild = (byte)(version >> 8);
+                        SessionState.ExpectedVersion.VersionRevision = (byte)(version);
                         SessionState.FileParsed = true;
                     }
 
                 }
-                SessionState.LineCount = nLineask;
+                SessionState.LineCount = lineCount;
             }
         }
 
@@ -318,7 +316,7 @@ namespace _LoaderFirmware
         /// </summary>
         /// <param name="hexStr">Los dos caracteres hexadecimales.</param>
         /// <returns>El valor del byte.</returns>
-        private int Hex2Inc(string hexStr)
+        private int Hex2Int(string hexStr)
         {
             int Res = 0;
             for (int i = 0; i < 2; i++)
@@ -380,8 +378,7 @@ namespace _LoaderFirmware
                 {
                     // Item text after the four-character prefix selects the CAN bit rate, and each
                     // rate pairs with its own module frame id (230, 128, 28).
-                    string iteaux = item.Substring(4);
-                    switch (iteaux)
+                    switch (item.Substring(4))
                     {
                         case "1Mb/s":
                             guruCanComm1.OpenPort(1, 128, "ROTARY_1MBS");
@@ -751,7 +748,7 @@ namespace _LoaderFirmware
                         {
                             canBootReached = true;
                             bool bootReached = false;
-                            byte caux;
+                            byte bootState;
                             // Each round sends 0x02 and waits 1.5 s for state 4 or 3; on 4 it
                             // sends a reset and tries again, and a round with no answer ends the
                             // loop with bootReached still false.
@@ -759,27 +756,27 @@ namespace _LoaderFirmware
                             {
                                 endInitCom = true;
                                 SendCharCAN('\u0002');
-                                caux = 0xFF;
+                                bootState = 0xFF;
                                 swFuncttime.Reset();
                                 swFuncttime.Start();
                                 do
                                 {
-                                    caux = SearchBootCAN();
+                                    bootState = SearchBootCAN();
                                     if (swFuncttime.ElapsedMilliseconds > 1500)
                                     {
                                         endInitCom = false;
                                         break;
                                     }
 
-                                } while ((caux != 4) && (caux != 3));
+                                } while ((bootState != 4) && (bootState != 3));
                                 swFuncttime.Stop();
 
-                                if (caux == 4)
+                                if (bootState == 4)
                                 {
                                     SendCharCAN('\u0007');
                                     System.Threading.Thread.Sleep(1500);
                                 }
-                                else if (caux == 3)
+                                else if (bootState == 3)
                                 {
                                     endInitCom = true;
                                     bootReached = true;
@@ -804,7 +801,7 @@ namespace _LoaderFirmware
                 if (portRs232 && rs232Ok && rs232BootStarted || portCan && endInitCom && canBootReached)
                 {
                     bool EnableWritePag = true;
-                    int addreesUnit;
+                    int recordType;
                     if (portRs232)
                     {
                         // During the transfer the 20 ms timeouts make each attempt fail quickly,
@@ -824,29 +821,29 @@ namespace _LoaderFirmware
                                 // Characters 7 and 8 of a line hold the record type; for data
                                 // records (type 0) the first address seen is kept in
                                 // initAddWritePag.
-                                addreesUnit = Hex2Inc(hexaLine[7] + "" + hexaLine[8]);
+                                recordType = Hex2Int(hexaLine[7] + "" + hexaLine[8]);
 
-                                if (addreesUnit == 0)
+                                if (recordType == 0)
                                 {
                                     string strAdd = linechar[3].ToString() + linechar[4].ToString() + linechar[5].ToString() + linechar[6].ToString();
-                                    int aux = int.Parse(strAdd, System.Globalization.NumberStyles.HexNumber);
+                                    int address = int.Parse(strAdd, System.Globalization.NumberStyles.HexNumber);
 
                                     if (EnableWritePag)
                                     {
                                         EnableWritePag = false;
-                                        initAddWritePag = aux;
+                                        initAddWritePag = address;
                                     }
                                 }
 
                                 if (portRs232)
                                 {
                                     int cont = 0;
-                                    char caux;
+                                    char ack;
                                     serialPort1.DiscardInBuffer();
                                     serialPort1.DiscardOutBuffer();
                                     while (true)
                                     {
-                                        caux = '\0';
+                                        ack = '\0';
                                         serialPort1.DiscardInBuffer();
                                         serialPort1.DiscardOutBuffer();
                                         try
@@ -857,12 +854,12 @@ namespace _LoaderFirmware
                                             // reply resends the same line.
                                             do
                                             {
-                                                caux = (char)serialPort1.ReadChar();
-                                            } while (caux == 17 || caux == 19);
+                                                ack = (char)serialPort1.ReadChar();
+                                            } while (ack == 17 || ack == 19);
                                         }
                                         catch (TimeoutException)
                                         {
-                                            caux = '\0';
+                                            ack = '\0';
                                             cont++;
                                             if (cont >= 5) rs232Ok = false;
                                         }
@@ -874,31 +871,31 @@ namespace _LoaderFirmware
                                             progressBarfirmware.Value = 0;
                                             break;
                                         }
-                                        if (caux == 6)
+                                        if (ack == 6)
                                             break;
                                         System.Threading.Thread.Sleep(20);
                                     }
                                 }
                                 else if (portCan)
                                 {
-                                    byte caux;
+                                    byte ack;
                                     Stopwatch swAck;
                                     while (true)
                                     {
                                         SendStringCAN(hexaLine);
-                                        caux = 0xFF;
+                                        ack = 0xFF;
                                         swAck = new Stopwatch();
                                         swAck.Start();
                                         do
                                         {
-                                            caux = SearchBootCAN();
+                                            ack = SearchBootCAN();
                                             if (swAck.ElapsedMilliseconds > 1500)
                                             {
                                                 endInitCom = false;
                                                 break;
                                             }
 
-                                        } while (caux != 6 && caux != 21);
+                                        } while (ack != 6 && ack != 21);
                                         swAck.Stop();
 
                                         if (!endInitCom)
@@ -909,7 +906,7 @@ namespace _LoaderFirmware
                                             progressBarfirmware.Value = 0;
                                             break;
                                         }
-                                        if (caux == 6)
+                                        if (ack == 6)
                                             break;
                                     }
                                 }
@@ -1107,8 +1104,7 @@ namespace _LoaderFirmware
         /// </summary>
         private void guruCanComm1_EventFF53(object sender, GuruCanComm.MyEventArgsBuffer e)
         {
-            byte[] buffer = e.Buffer;
-            if (ReadFrame(buffer))
+            if (ReadFrame(e.Buffer))
             {
                 CanMessage message = GetMessage();
                 if (message.MessageType == 2)
