@@ -5,25 +5,21 @@ using System.Drawing;
 namespace _RenderingEngine
 {
     /// <summary>
-    /// Where a text is placed in its rectangle. The controls use two names for each value.
+    /// Where a text is placed in its rectangle.
     /// </summary>
     public enum Align
     {
         TOP_LEFT,
         MIDDLE_CENTER,
-        TopLeft = TOP_LEFT,
-        Center = MIDDLE_CENTER,
     }
 
     /// <summary>
-    /// Mirroring of an image. The controls use two names for each value.
+    /// Mirroring of an image.
     /// </summary>
     public enum Flip
     {
         NONE,
         HORIZONTAL,
-        Noflip = NONE,
-        Flipflip = HORIZONTAL,
     }
 
     /// <summary>

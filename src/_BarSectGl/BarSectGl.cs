@@ -279,24 +279,20 @@ public class BarSectGl:_OpenGLControl.OpenGLControl
            //SIMPLE
             //--------------------------------------------------------------------
             string UnameImg;
-            int
-                 cs= UCountSections - 1; 
-                string sCountSecctions = cs.ToString(),
-                     T1= "SeccionFlipped" + sCountSecctions +"A.png";
+            string sCountSections = (UCountSections - 1).ToString(),
+                   NameImgEnd= "SeccionFlipped" + sCountSections +"A.png";
 
-            Size Size1 = new Size();
-            Size1 = GetImageSize(T1);
+            Size SizeImg = GetImageSize(NameImgEnd);
 
-            string T3= "Seccion" + sCountSecctions +"A.png";
+            string NameImgMiddle= "Seccion" + sCountSections +"A.png";
 
             string NameImgB = "SeccionB.png";
 
-            Size Size22 = new Size();
-            Size22 = GetImageSize(NameImgB);
+            Size SizeImgB = GetImageSize(NameImgB);
 
             // Horizontal offset that centres the smaller base image under the section image, e.g.
             // (120 - 40) / 2 = 40.
-            int UCenter = (Size1.Width - Size22.Width)/2;
+            int UCenter = (SizeImg.Width - SizeImgB.Width)/2;
 
             Flip FlipW;
 
@@ -305,36 +301,36 @@ public class BarSectGl:_OpenGLControl.OpenGLControl
             // applied.
             if (UNumber == 1)
             {
-                UnameImg = T1;
-                FlipW = Flip.Noflip;
+                UnameImg = NameImgEnd;
+                FlipW = Flip.NONE;
                
             }
             else if (UNumber == UCountSections)
             {
-                UnameImg = T1;
-                FlipW = Flip.Flipflip;
+                UnameImg = NameImgEnd;
+                FlipW = Flip.HORIZONTAL;
                 
             }
             else
             {
-                UnameImg = T3;
-                FlipW = Flip.Noflip;
+                UnameImg = NameImgMiddle;
+                FlipW = Flip.NONE;
 
             }
            
-            RenderImage(UnameImg,0, 12, Align.Center, FlipW, VertGradientC);
+            RenderImage(UnameImg,0, 12, Align.MIDDLE_CENTER, FlipW, VertGradientC);
 
 
             // The number is written with two digits, so section 3 shows "03", in a band 45 pixels
             // high across the section image width.
             RenderText(FontFamily,FontBold,0,
-                       FontSize,Align.TopLeft,
-                       0,0,Size1.Width,45,
+                       FontSize,Align.TOP_LEFT,
+                       0,0,SizeImg.Width,45,
                        UNumber.ToString("00"),ForeColor);
 
             // The base image is drawn at y = 45, directly below the number band.
             RenderImage(NameImgB,UCenter,45,
-                        Align.Center);
+                        Align.MIDDLE_CENTER);
         }
     }
 }
